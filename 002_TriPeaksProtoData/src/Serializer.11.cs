@@ -474,7 +474,7 @@ namespace TriPeaks.ProtoData
         /// Always false. DateTime kind is never written by this model, and changing this would
         /// change the wire format for any DateTime fields.
         /// </summary>
-        protected internal bool SerializeDateTimeKind()
+        protected override bool SerializeDateTimeKind()
         {
             return false;
         }
@@ -484,7 +484,7 @@ namespace TriPeaks.ProtoData
         /// knownTypes, because the cast throws InvalidCastException if the value is a different
         /// type. A key outside 0 to 71 matches no case and writes nothing, without any error.
         /// </summary>
-        protected internal void Serialize(int key, object value, global::ProtoBuf.ProtoWriter writer)
+        protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter writer)
         {
             switch (key)
             {

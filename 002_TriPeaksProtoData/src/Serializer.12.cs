@@ -17,7 +17,7 @@ namespace TriPeaks.ProtoData
         /// <param name="value">The instance value in the object graph.</param>
         /// <param name="source">The reader from which the object should be deserialized.</param>
         /// <returns>The deserialized instance value in the object graph.</returns>
-        protected internal object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
         {
             // Each key must select the same type that the static constructor maps it to in
             // knownTypes. If a key points to the wrong case, the cast below throws
@@ -27,155 +27,155 @@ namespace TriPeaks.ProtoData
                 case 0:
                     // Value may be null when there is no existing instance to merge into. The cast
                     // keeps that null, and the matching Read overload gets it unchanged.
-                    return this.Read(((Shared.ProtoStringList)(value)), source);
+                    return Read(((Shared.ProtoStringList)(value)), source);
                 case 1:
-                    return this.Read(((BaseRequest)(value)), source);
+                    return Read(((BaseRequest)(value)), source);
                 case 2:
-                    return this.Read(((BaseResponse)(value)), source);
+                    return Read(((BaseResponse)(value)), source);
                 case 3:
-                    return this.Read(((Leaderboard.LeaderboardListResponse)(value)), source);
+                    return Read(((Leaderboard.LeaderboardListResponse)(value)), source);
                 case 4:
-                    return this.Read(((Leaderboard.LeaderboardMeResponse)(value)), source);
+                    return Read(((Leaderboard.LeaderboardMeResponse)(value)), source);
                 case 5:
-                    return this.Read(((Leaderboard.LeaderboardRequest)(value)), source);
+                    return Read(((Leaderboard.LeaderboardRequest)(value)), source);
                 case 6:
-                    return this.Read(((Leaderboard.LeaderboardResponse)(value)), source);
+                    return Read(((Leaderboard.LeaderboardResponse)(value)), source);
                 case 7:
-                    return this.Read(((Leaderboard.LeaderboardRewardResponse)(value)), source);
+                    return Read(((Leaderboard.LeaderboardRewardResponse)(value)), source);
                 case 8:
-                    return this.Read(((Leaderboard.LeaderboardStateResponse)(value)), source);
+                    return Read(((Leaderboard.LeaderboardStateResponse)(value)), source);
                 case 9:
-                    return this.Read(((Leaderboard.LeaderboardTopResponse)(value)), source);
+                    return Read(((Leaderboard.LeaderboardTopResponse)(value)), source);
                 case 10:
-                    return this.Read(((Leaderboard.Rank)(value)), source);
+                    return Read(((Leaderboard.Rank)(value)), source);
                 case 11:
-                    return this.Read(((Leaderboard.RewardItem)(value)), source);
+                    return Read(((Leaderboard.RewardItem)(value)), source);
                 case 12:
-                    return this.Read(((Leaderboard.TopPlayer)(value)), source);
+                    return Read(((Leaderboard.TopPlayer)(value)), source);
                 case 13:
                     // Each closed generic ProtoList<T> is its own Type, so every element type
                     // needs its own key, both here and in knownTypes.
-                    return this.Read(((Shared.ProtoList<Leaderboard.Rank>)(value)), source);
+                    return Read(((Shared.ProtoList<Leaderboard.Rank>)(value)), source);
                 case 14:
-                    return this.Read(((Shared.ProtoList<Leaderboard.RewardItem>)(value)), source);
+                    return Read(((Shared.ProtoList<Leaderboard.RewardItem>)(value)), source);
                 case 15:
-                    return this.Read(((Facebook.UploadRequest)(value)), source);
+                    return Read(((Facebook.UploadRequest)(value)), source);
                 case 16:
-                    return this.Read(((Facebook.UploadResponse)(value)), source);
+                    return Read(((Facebook.UploadResponse)(value)), source);
                 case 17:
-                    return this.Read(((Facebook.DownloadRequest)(value)), source);
+                    return Read(((Facebook.DownloadRequest)(value)), source);
                 case 18:
-                    return this.Read(((Facebook.DownloadResponse)(value)), source);
+                    return Read(((Facebook.DownloadResponse)(value)), source);
                 case 19:
-                    return this.Read(((Facebook.GameData)(value)), source);
+                    return Read(((Facebook.GameData)(value)), source);
                 case 20:
-                    return this.Read(((Club.AcceptRequest)(value)), source);
+                    return Read(((Club.AcceptRequest)(value)), source);
                 case 21:
-                    return this.Read(((Club.AssignRequest)(value)), source);
+                    return Read(((Club.AssignRequest)(value)), source);
                 case 22:
-                    return this.Read(((Club.ApproveRequest)(value)), source);
+                    return Read(((Club.ApproveRequest)(value)), source);
                 case 23:
                     // Club.Club is the club message type inside the Club namespace. Key 71 is the
                     // list of these.
-                    return this.Read(((Club.Club)(value)), source);
+                    return Read(((Club.Club)(value)), source);
                 case 24:
-                    return this.Read(((Club.ClubInfoRequest)(value)), source);
+                    return Read(((Club.ClubInfoRequest)(value)), source);
                 case 25:
-                    return this.Read(((Club.ClubInfoResponse)(value)), source);
+                    return Read(((Club.ClubInfoResponse)(value)), source);
                 case 26:
-                    return this.Read(((Club.ClubOperation)(value)), source);
+                    return Read(((Club.ClubOperation)(value)), source);
                 case 27:
-                    return this.Read(((Club.CreateRequest)(value)), source);
+                    return Read(((Club.CreateRequest)(value)), source);
                 case 28:
-                    return this.Read(((Club.CreateResponse)(value)), source);
+                    return Read(((Club.CreateResponse)(value)), source);
                 case 29:
-                    return this.Read(((Club.GetHistoryClubMessageRequest)(value)), source);
+                    return Read(((Club.GetHistoryClubMessageRequest)(value)), source);
                 case 30:
-                    return this.Read(((Club.GetLatestClubMessageRequest)(value)), source);
+                    return Read(((Club.GetLatestClubMessageRequest)(value)), source);
                 case 31:
-                    return this.Read(((Club.GetMessageResponse)(value)), source);
+                    return Read(((Club.GetMessageResponse)(value)), source);
                 case 32:
-                    return this.Read(((Club.Gift)(value)), source);
+                    return Read(((Club.Gift)(value)), source);
                 case 33:
-                    return this.Read(((Club.Invitation)(value)), source);
+                    return Read(((Club.Invitation)(value)), source);
                 case 34:
-                    return this.Read(((Club.ClubInvitation)(value)), source);
+                    return Read(((Club.ClubInvitation)(value)), source);
                 case 35:
-                    return this.Read(((Club.InviteRequest)(value)), source);
+                    return Read(((Club.InviteRequest)(value)), source);
                 case 36:
-                    return this.Read(((Club.LeaveRequest)(value)), source);
+                    return Read(((Club.LeaveRequest)(value)), source);
                 case 37:
-                    return this.Read(((Club.Member)(value)), source);
+                    return Read(((Club.Member)(value)), source);
                 case 38:
-                    return this.Read(((Club.Message)(value)), source);
+                    return Read(((Club.Message)(value)), source);
                 case 39:
-                    return this.Read(((Club.ModifyRequest)(value)), source);
+                    return Read(((Club.ModifyRequest)(value)), source);
                 case 40:
-                    return this.Read(((Club.MyClubRequest)(value)), source);
+                    return Read(((Club.MyClubRequest)(value)), source);
                 case 41:
-                    return this.Read(((Club.MyClubResponse)(value)), source);
+                    return Read(((Club.MyClubResponse)(value)), source);
                 case 42:
-                    return this.Read(((Club.RanksRequest)(value)), source);
+                    return Read(((Club.RanksRequest)(value)), source);
                 case 43:
-                    return this.Read(((Club.RanksResponse)(value)), source);
+                    return Read(((Club.RanksResponse)(value)), source);
                 case 44:
-                    return this.Read(((Club.RecommendClubRequest)(value)), source);
+                    return Read(((Club.RecommendClubRequest)(value)), source);
                 case 45:
-                    return this.Read(((Club.RecommendClubResponse)(value)), source);
+                    return Read(((Club.RecommendClubResponse)(value)), source);
                 case 46:
-                    return this.Read(((Club.RemoveRequest)(value)), source);
+                    return Read(((Club.RemoveRequest)(value)), source);
                 case 47:
-                    return this.Read(((Club.RequestRequest)(value)), source);
+                    return Read(((Club.RequestRequest)(value)), source);
                 case 48:
-                    return this.Read(((Club.RequestResponse)(value)), source);
+                    return Read(((Club.RequestResponse)(value)), source);
                 case 49:
-                    return this.Read(((Club.SendGiftRequest)(value)), source);
+                    return Read(((Club.SendGiftRequest)(value)), source);
                 case 50:
-                    return this.Read(((Club.AcceptGiftRequest)(value)), source);
+                    return Read(((Club.AcceptGiftRequest)(value)), source);
                 case 51:
-                    return this.Read(((Club.SendMessageToClubRequest)(value)), source);
+                    return Read(((Club.SendMessageToClubRequest)(value)), source);
                 case 52:
-                    return this.Read(((Club.ThanksForGiftRequest)(value)), source);
+                    return Read(((Club.ThanksForGiftRequest)(value)), source);
                 case 53:
-                    return this.Read(((Club.ContributeRequest)(value)), source);
+                    return Read(((Club.ContributeRequest)(value)), source);
                 case 54:
-                    return this.Read(((Club.Thanks)(value)), source);
+                    return Read(((Club.Thanks)(value)), source);
                 case 55:
-                    return this.Read(((Club.ReadThanksRequest)(value)), source);
+                    return Read(((Club.ReadThanksRequest)(value)), source);
                 case 56:
-                    return this.Read(((Club.ReadOperationRequest)(value)), source);
+                    return Read(((Club.ReadOperationRequest)(value)), source);
                 case 57:
-                    return this.Read(((Club.ProfileRequest)(value)), source);
+                    return Read(((Club.ProfileRequest)(value)), source);
                 case 58:
-                    return this.Read(((Club.ClubLevelConfig)(value)), source);
+                    return Read(((Club.ClubLevelConfig)(value)), source);
                 case 59:
-                    return this.Read(((Club.ClubMemberLimitConfig)(value)), source);
+                    return Read(((Club.ClubMemberLimitConfig)(value)), source);
                 case 60:
-                    return this.Read(((Club.OpenGoldenBoxRequest)(value)), source);
+                    return Read(((Club.OpenGoldenBoxRequest)(value)), source);
                 case 61:
                     // Keys 61 to 71 are list wrappers added after the single Club types. Each one
                     // still needs its element type registered under its own key.
-                    return this.Read(((Shared.ProtoList<Leaderboard.TopPlayer>)(value)), source);
+                    return Read(((Shared.ProtoList<Leaderboard.TopPlayer>)(value)), source);
                 case 62:
-                    return this.Read(((Shared.ProtoList<Club.Member>)(value)), source);
+                    return Read(((Shared.ProtoList<Club.Member>)(value)), source);
                 case 63:
-                    return this.Read(((Shared.ProtoList<Club.Message>)(value)), source);
+                    return Read(((Shared.ProtoList<Club.Message>)(value)), source);
                 case 64:
-                    return this.Read(((Shared.ProtoList<Club.Invitation>)(value)), source);
+                    return Read(((Shared.ProtoList<Club.Invitation>)(value)), source);
                 case 65:
-                    return this.Read(((Shared.ProtoList<Club.Gift>)(value)), source);
+                    return Read(((Shared.ProtoList<Club.Gift>)(value)), source);
                 case 66:
-                    return this.Read(((Shared.ProtoList<Club.ClubInvitation>)(value)), source);
+                    return Read(((Shared.ProtoList<Club.ClubInvitation>)(value)), source);
                 case 67:
-                    return this.Read(((Shared.ProtoList<Club.ClubOperation>)(value)), source);
+                    return Read(((Shared.ProtoList<Club.ClubOperation>)(value)), source);
                 case 68:
-                    return this.Read(((Shared.ProtoList<Club.Thanks>)(value)), source);
+                    return Read(((Shared.ProtoList<Club.Thanks>)(value)), source);
                 case 69:
-                    return this.Read(((Shared.ProtoList<Club.ClubLevelConfig>)(value)), source);
+                    return Read(((Shared.ProtoList<Club.ClubLevelConfig>)(value)), source);
                 case 70:
-                    return this.Read(((Shared.ProtoList<Club.ClubMemberLimitConfig>)(value)), source);
+                    return Read(((Shared.ProtoList<Club.ClubMemberLimitConfig>)(value)), source);
                 case 71:
-                    return this.Read(((Shared.ProtoList<Club.Club>)(value)), source);
+                    return Read(((Shared.ProtoList<Club.Club>)(value)), source);
                 // Keys outside 0 to 71 have no registered type, so null comes back instead of an
                 // exception. A caller cannot tell this null apart from a Read overload that
                 // returned null.

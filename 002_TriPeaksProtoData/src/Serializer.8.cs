@@ -20,11 +20,11 @@ namespace TriPeaks.ProtoData {
             // is one byte, so a RequestId of 0 costs two bytes. A negative value is sign-extended
             // to 64 bits and takes ten bytes.
             int num = obj.RequestId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         
             int num2 = obj.Cmd;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         
             var tmp3 = obj.Platform;
@@ -82,7 +82,7 @@ namespace TriPeaks.ProtoData {
             // SocialPlatform is always written, like the other ints, so a zero here is sent
             // explicitly rather than left to a default.
             int num11 = obj.SocialPlatform;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(109, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(109, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
         
             // The fields specific to this message start at 110. ClubId has a different number in
@@ -285,11 +285,11 @@ namespace TriPeaks.ProtoData {
         if(obj.GetType() != typeof(TriPeaks.ProtoData.Club.ThanksForGiftRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ThanksForGiftRequest), obj.GetType());
          
             int num = obj.RequestId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         
             int num2 = obj.Cmd;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         
             var tmp3 = obj.Platform;
@@ -341,7 +341,7 @@ namespace TriPeaks.ProtoData {
             }
         
             int num11 = obj.SocialPlatform;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(109, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(109, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
         
             // GiverId, Guid, GiftId and ClubId reuse the numbers 110 to 113. In
@@ -544,11 +544,11 @@ namespace TriPeaks.ProtoData {
         if(obj.GetType() != typeof(TriPeaks.ProtoData.Club.ContributeRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ContributeRequest), obj.GetType());
          
             int num = obj.RequestId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         
             int num2 = obj.Cmd;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         
             var tmp3 = obj.Platform;
@@ -596,19 +596,19 @@ namespace TriPeaks.ProtoData {
             // one byte after the two-byte tag, 300 takes two bytes, and any negative value takes
             // ten.
             int num9 = obj.Score;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(107, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(107, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
         
             int num10 = obj.MaxLevel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(108, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(108, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
         
             int num11 = obj.StarCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(109, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(109, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
         
             int num12 = obj.MaxMasterLevel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(110, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(110, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
         
     }

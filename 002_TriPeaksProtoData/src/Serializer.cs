@@ -15,10 +15,10 @@ namespace TriPeaks.ProtoData
             int num = obj.ErrorCode;
             // Integer fields are always written, even when zero, so the reader sees every numeric
             // field on each message; only null strings and null lists are left out.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.RequestId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             string s = obj.ExtraState;
             // A null string is left off the wire, so after reading it keeps the value the target
@@ -29,13 +29,13 @@ namespace TriPeaks.ProtoData
                 global::ProtoBuf.ProtoWriter.WriteString(s, writer);
             }
             int num3 = obj.State;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, writer);
             // Field numbers 1 to 3 are shared by every response type and message-specific fields
             // start at 100, so a new common field must stay below 100 and a new specific field
             // must take the next free number above the highest one already used.
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             int num4 = obj.StateCountdown;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
         }
         
@@ -94,10 +94,10 @@ namespace TriPeaks.ProtoData
             if(obj.GetType() != typeof(global::TriPeaks.ProtoData.Leaderboard.LeaderboardRewardResponse)) 
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(global::TriPeaks.ProtoData.Leaderboard.LeaderboardRewardResponse), obj.GetType());
             int num = obj.ErrorCode;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.RequestId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             string s = obj.ExtraState;
             if(s != null) {
@@ -105,7 +105,7 @@ namespace TriPeaks.ProtoData
                 global::ProtoBuf.ProtoWriter.WriteString(s, writer);
             }
             int num3 = obj.State;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             string s2 = obj.RewardRankId;
             if(s2 != null) {
@@ -113,10 +113,10 @@ namespace TriPeaks.ProtoData
                 global::ProtoBuf.ProtoWriter.WriteString(s2, writer);
             }
             int num4 = obj.RewardStage;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             int num5 = obj.RewardPosition;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             string s3 = obj.CurrentRankId;
             if(s3 != null) {
@@ -124,10 +124,10 @@ namespace TriPeaks.ProtoData
                 global::ProtoBuf.ProtoWriter.WriteString(s3, writer);
             }
             int num6 = obj.CurrentStage;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(105, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(105, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
             int num7 = obj.StateCountdown;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(106, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(106, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
             // The reward table is written as one length-prefixed sub-message holding the whole
             // list, not as repeated fields, so the matching reader must read it the same way
@@ -226,10 +226,10 @@ namespace TriPeaks.ProtoData
             if(obj.GetType() != typeof(global::TriPeaks.ProtoData.Leaderboard.LeaderboardStateResponse)) 
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(global::TriPeaks.ProtoData.Leaderboard.LeaderboardStateResponse), obj.GetType());
             int num = obj.ErrorCode;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.RequestId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             string s = obj.ExtraState;
             if(s != null) {
@@ -237,17 +237,17 @@ namespace TriPeaks.ProtoData
                 global::ProtoBuf.ProtoWriter.WriteString(s, writer);
             }
             int num3 = obj.State;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             int num4 = obj.StateCountdown;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             // Ticks is the only 64-bit field here and must be read with ReadInt64; reading it as a
             // 32-bit value would fail or lose the high bits.
             long num5 = obj.Ticks;
             // Ticks uses the plain Varint wire type, so a negative value takes the full ten bytes
             // on the wire.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(num5, writer);
             string s2 = obj.RankId;
             if(s2 != null) {
@@ -310,10 +310,10 @@ namespace TriPeaks.ProtoData
             if(obj.GetType() != typeof(global::TriPeaks.ProtoData.Leaderboard.LeaderboardTopResponse)) 
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(global::TriPeaks.ProtoData.Leaderboard.LeaderboardTopResponse), obj.GetType());
             int num = obj.ErrorCode;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.RequestId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             string s = obj.ExtraState;
             if(s != null) {
@@ -321,7 +321,7 @@ namespace TriPeaks.ProtoData
                 global::ProtoBuf.ProtoWriter.WriteString(s, writer);
             }
             int num3 = obj.State;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             string s2 = obj.RankId;
             if(s2 != null) {
@@ -340,7 +340,7 @@ namespace TriPeaks.ProtoData
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             int num4 = obj.StateCountdown;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
         }
         
@@ -408,7 +408,7 @@ namespace TriPeaks.ProtoData
             if(obj.GetType() != typeof(global::TriPeaks.ProtoData.Leaderboard.Rank)) 
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype( typeof(global::TriPeaks.ProtoData.Leaderboard.Rank), obj.GetType());
             int num = obj.Position;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             string s = obj.PlayerId;
             if(s != null) {
@@ -428,7 +428,7 @@ namespace TriPeaks.ProtoData
             // SocialPlatform is written as a plain Int32 varint, so a negative value takes ten
             // bytes; with a non-negative value, the usual case, it stays short.
             int num2 = obj.SocialPlatform;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             string s4 = obj.AvatarId;
             if(s4 != null) {
@@ -439,7 +439,7 @@ namespace TriPeaks.ProtoData
             // reader built for these numbers matches them by field number, not by their order on
             // the wire.
             int num3 = obj.Score;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
     }

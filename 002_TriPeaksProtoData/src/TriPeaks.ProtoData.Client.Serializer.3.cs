@@ -18,10 +18,10 @@ namespace TriPeaks.ProtoData
 			// The int fields are written on every call, even when zero, so a reader always sees
 			// ErrorCode, RequestId, Page and PageSize; only null strings and a null club list are
 			// left out.
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(errorCode, writer);
 			int requestId = value.RequestId;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(requestId, writer);
 			string extraState = value.ExtraState;
 			if (extraState != null)
@@ -30,10 +30,10 @@ namespace TriPeaks.ProtoData
 				ProtoWriter.WriteString(extraState, writer);
 			}
 			int page = value.Page;
-			ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(page, writer);
 			int pageSize = value.PageSize;
-			ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(pageSize, writer);
 			global::TriPeaks.ProtoData.Shared.ProtoList<global::TriPeaks.ProtoData.Club.Club> clubs = value.Clubs;
 			if (clubs != null)
@@ -186,10 +186,10 @@ namespace TriPeaks.ProtoData
 			int requestId = value.RequestId;
 			// RequestId and Cmd are always written, even when zero; the five strings are sent only
 			// when set.
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(requestId, writer);
 			int cmd = value.Cmd;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cmd, writer);
 			string platform = value.Platform;
 			if (platform != null)
@@ -352,10 +352,10 @@ namespace TriPeaks.ProtoData
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::TriPeaks.ProtoData.Club.RecommendClubResponse), value.GetType());
 			}
 			int errorCode = value.ErrorCode;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(errorCode, writer);
 			int requestId = value.RequestId;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(requestId, writer);
 			string extraState = value.ExtraState;
 			if (extraState != null)
@@ -464,10 +464,10 @@ namespace TriPeaks.ProtoData
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::TriPeaks.ProtoData.Club.RemoveRequest), value.GetType());
 			}
 			int requestId = value.RequestId;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(requestId, writer);
 			int cmd = value.Cmd;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cmd, writer);
 			string platform = value.Platform;
 			if (platform != null)
@@ -673,10 +673,10 @@ namespace TriPeaks.ProtoData
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::TriPeaks.ProtoData.Club.RequestRequest), value.GetType());
 			}
 			int requestId = value.RequestId;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(requestId, writer);
 			int cmd = value.Cmd;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cmd, writer);
 			string platform = value.Platform;
 			if (platform != null)
@@ -737,18 +737,18 @@ namespace TriPeaks.ProtoData
 			// The four numeric fields 110 to 113 are always written, so a zero level or star count
 			// still reaches the reader as an explicit value.
 			int socialPlatform = value.SocialPlatform;
-			ProtoWriter.WriteFieldHeader(110, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(110, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(socialPlatform, writer);
 			int maxLevel = value.MaxLevel;
 			// WriteInt32 as a varint takes ten bytes for any negative value, so negative levels or
 			// counts are larger on the wire but still read back correctly.
-			ProtoWriter.WriteFieldHeader(111, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(111, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(maxLevel, writer);
 			int starCount = value.StarCount;
-			ProtoWriter.WriteFieldHeader(112, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(112, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(starCount, writer);
 			int maxMasterLevel = value.MaxMasterLevel;
-			ProtoWriter.WriteFieldHeader(113, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(113, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(maxMasterLevel, writer);
 		}
 	}
