@@ -6,12 +6,14 @@ using System.Linq;
 using System.Reflection;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using Serializer = TriPeaks.ProtoData.Serializer;
 using Xunit;
+using Serializer = TriPeaks.ProtoData.Serializer;
 
+// Every key of the precompiled model checked against protobuf-net's own model built from the same attributes.
 public class SerializerKeysTests
 {
     static readonly Serializer Precompiled = new Serializer();
+    static readonly RuntimeTypeModel Attributes = RuntimeTypeModel.Create();
 
     public static IEnumerable<object[]> RegisteredTypes()
     {
@@ -20,20 +22,64 @@ public class SerializerKeysTests
         return knownTypes.OrderBy(pair => pair.Value).Select(pair => new object[] { pair.Value, pair.Key });
     }
 
+    public static IEnumerable<object[]> RegisteredLists() =>
+        RegisteredTypes().Where(row => ((Type)row[1]).GetField("InternalNull") != null);
+
     [Theory]
     [MemberData(nameof(RegisteredTypes))]
-    public void EveryKeyWritesTheBytesOfTheAttributeModelAndReadsThemBack(int key, Type type)
+    public void WritesTheBytesOfTheAttributeModel(int key, Type type)
     {
-        int next = 0;
-        var value = Fill(type, ref next, 0);
+        var filled = Fill(type, 0);
+        Assert.True(Bytes(Attributes, filled).Length > 0, $"key {key}");
+        Assert.Equal(Bytes(Attributes, filled), Bytes(Precompiled, filled));
+        // Defaults: required ints and bools are written as 0, null strings and messages are left off.
+        var empty = Activator.CreateInstance(type);
+        Assert.Equal(Bytes(Attributes, empty), Bytes(Precompiled, empty));
+    }
 
-        var expected = Bytes(RuntimeTypeModel.Create(), value);
-        Assert.True(expected.Length > 0, $"key {key}");
-        Assert.Equal(expected, Bytes(Precompiled, value));
+    [Theory]
+    [MemberData(nameof(RegisteredTypes))]
+    public void ReadsBackAnEqualObjectSkippingUnknownFields(int key, Type type)
+    {
+        var filled = Fill(type, 0);
+        Assert.Equivalent(filled, Read(type, Bytes(Attributes, filled), null), strict: true);
 
-        var read = Precompiled.Deserialize(new MemoryStream(expected), null, type);
-        Assert.IsType(type, read);
-        Assert.Equivalent(value, read, strict: true);
+        // Field 99 is used by no contract: a varint, a string and a fixed64 of it are skipped.
+        var unknown = new byte[] { 0x98, 0x06, 0x2A, 0x9A, 0x06, 0x01, 0x41, 0x99, 0x06, 1, 2, 3, 4, 5, 6, 7, 8 };
+        var withUnknown = unknown.Concat(Bytes(Attributes, filled)).Concat(unknown).ToArray();
+        Assert.Equivalent(filled, Read(type, withUnknown, null), strict: true);
+
+        var fromNothing = Read(type, new byte[0], null);
+        Assert.IsType(type, fromNothing);
+        Assert.Equivalent(Activator.CreateInstance(type), fromNothing, strict: true);
+        Assert.IsType(type, Read(type, unknown, null));
+    }
+
+    [Theory]
+    [MemberData(nameof(RegisteredTypes))]
+    public void ReadingIntoAnExistingInstanceMergesAsTheAttributeModelDoes(int key, Type type)
+    {
+        foreach (var incoming in new[] { Fill(type, 5000), Activator.CreateInstance(type) })
+        {
+            var bytes = Bytes(Attributes, incoming);
+            var existing = Fill(type, 0);
+            var expected = Attributes.Deserialize(new MemoryStream(bytes), Attributes.DeepClone(existing), type);
+            Assert.Same(existing, Read(type, bytes, existing));
+            Assert.Equivalent(expected, existing, strict: true);
+        }
+    }
+
+    [Theory]
+    [MemberData(nameof(RegisteredLists))]
+    public void ReadsNullFlagsPackedAsWellAsUnpacked(int key, Type type)
+    {
+        var list = Fill(type, 0);
+        var flags = (List<bool>)type.GetField("InternalNull").GetValue(list);
+        type.GetField("InternalNull").SetValue(list, new List<bool>());
+        var packed = Bytes(Attributes, list)
+            .Concat(new byte[] { 0x12, (byte)flags.Count }).Concat(flags.Select(flag => flag ? (byte)1 : (byte)0)).ToArray();
+        type.GetField("InternalNull").SetValue(list, flags);
+        Assert.Equivalent(list, Read(type, packed, null), strict: true);
     }
 
     static byte[] Bytes(TypeModel model, object value)
@@ -43,7 +89,16 @@ public class SerializerKeysTests
         return stream.ToArray();
     }
 
+    static object Read(Type type, byte[] bytes, object existing) =>
+        Precompiled.Deserialize(new MemoryStream(bytes), existing, type);
+
     // Gives every member a value of its own, so a field read into or written from the wrong member shows.
+    static object Fill(Type type, int seed)
+    {
+        int next = seed;
+        return Fill(type, ref next, 0);
+    }
+
     static object Fill(Type type, ref int next, int depth)
     {
         var value = Activator.CreateInstance(type);
@@ -52,8 +107,7 @@ public class SerializerKeysTests
             if (member.GetCustomAttribute<ProtoMemberAttribute>() == null) continue;
             var property = member as PropertyInfo;
             var field = member as FieldInfo;
-            var memberType = property != null ? property.PropertyType : field.FieldType;
-            var item = Value(memberType, ref next, depth);
+            var item = Value(property != null ? property.PropertyType : field.FieldType, ref next, depth);
             if (property != null) property.SetValue(value, item); else field.SetValue(value, item);
         }
         return value;
