@@ -22,8 +22,8 @@ public class JobTests
         return stream.ToArray();
     }
 
-    static T Read<T>(byte[] bytes, T existing = null) where T : class =>
-        (T)Model.Deserialize(new MemoryStream(bytes), existing, typeof(T));
+    static T Read<T>(byte[] bytes) =>
+        (T)Model.Deserialize(new MemoryStream(bytes), null, typeof(T));
 
     static ProtoList<T> List<T>(params T[] items) where T : class, new()
     {

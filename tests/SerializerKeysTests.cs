@@ -30,8 +30,9 @@ public class SerializerKeysTests
     public void WritesTheBytesOfTheAttributeModel(int key, Type type)
     {
         var filled = Fill(type, 0);
-        Assert.True(Bytes(Attributes, filled).Length > 0, $"key {key}");
-        Assert.Equal(Bytes(Attributes, filled), Bytes(Precompiled, filled));
+        var expected = Bytes(Attributes, filled);
+        Assert.True(expected.Length > 0, $"key {key}");
+        Assert.Equal(expected, Bytes(Precompiled, filled));
         // Defaults: required ints and bools are written as 0, null strings and messages are left off.
         var empty = Activator.CreateInstance(type);
         Assert.Equal(Bytes(Attributes, empty), Bytes(Precompiled, empty));
@@ -74,11 +75,12 @@ public class SerializerKeysTests
     public void ReadsNullFlagsPackedAsWellAsUnpacked(int key, Type type)
     {
         var list = Fill(type, 0);
-        var flags = (List<bool>)type.GetField("InternalNull").GetValue(list);
-        type.GetField("InternalNull").SetValue(list, new List<bool>());
+        var internalNull = type.GetField("InternalNull");
+        var flags = (List<bool>)internalNull.GetValue(list);
+        internalNull.SetValue(list, new List<bool>());
         var packed = Bytes(Attributes, list)
             .Concat(new byte[] { 0x12, (byte)flags.Count }).Concat(flags.Select(flag => flag ? (byte)1 : (byte)0)).ToArray();
-        type.GetField("InternalNull").SetValue(list, flags);
+        internalNull.SetValue(list, flags);
         Assert.Equivalent(list, Read(type, packed, null), strict: true);
     }
 
