@@ -12,8 +12,8 @@ namespace TriPeaks.ProtoData {
             // The type must match exactly. A subclass of Thanks is rejected here rather than
             // written with only the base fields, because this writer knows nothing about fields a
             // subtype adds.
-            if(((object)obj).GetType() != typeof(TriPeaks.ProtoData.Club.Thanks))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.Thanks), ((object)obj).GetType());var guid = obj.Guid;
+            if(obj.GetType() != typeof(TriPeaks.ProtoData.Club.Thanks))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.Thanks), obj.GetType());var guid = obj.Guid;
             if(guid != null) {
                 // A null Guid writes nothing, and an empty string writes a header with zero
                 // length. A reader sees the first as absent and the second as present but empty.
@@ -53,9 +53,8 @@ namespace TriPeaks.ProtoData {
                     // reader through NoteObject. This keeps reference tracking consistent with the
                     // order the objects appear in the stream.
                     if(obj == null) {
-                        var tmp37 = new TriPeaks.ProtoData.Club.Thanks();
-                        ProtoBuf.ProtoReader.NoteObject(tmp37, reader);
-                        obj = tmp37;
+                        obj = new TriPeaks.ProtoData.Club.Thanks();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     // A null result leaves the existing Guid alone instead of clearing it.
                     if(t_value != null) {
@@ -64,9 +63,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 2:
                     if(obj == null) {
-                        var tmp65 = new TriPeaks.ProtoData.Club.Thanks();
-                        ProtoBuf.ProtoReader.NoteObject(tmp65, reader);
-                        obj = tmp65;
+                        obj = new TriPeaks.ProtoData.Club.Thanks();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.GiftId=t_value;
@@ -74,39 +72,35 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 3:
                     if(obj == null) {
-                        var tmp93 = new TriPeaks.ProtoData.Club.Thanks();
-                        ProtoBuf.ProtoReader.NoteObject(tmp93, reader);
-                        obj = tmp93;
-                    }var t_tmp94 = obj.Sender;
+                        obj = new TriPeaks.ProtoData.Club.Thanks();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }var sender = obj.Sender;
                     // The sub-item token bounds the nested read to the field's length. Every
                     // StartSubItem must be matched by EndSubItem, or the outer read goes out of
                     // step.
-                    ProtoBuf.SubItemToken t_token94;t_token94 = ProtoReader.StartSubItem(reader);
-                    var t_read94 = Read(t_tmp94, reader);
-                    ProtoReader.EndSubItem(t_token94, reader);
-                    var t_value94 = t_read94;
-                    if(t_value94 != null) {
-                        obj.Sender=t_value94;
+                    ProtoBuf.SubItemToken token;token = ProtoReader.StartSubItem(reader);
+                    var readSender = Read(sender, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    if(readSender != null) {
+                        obj.Sender=readSender;
                     }
                     break;
                     case 4:
                     if(obj == null) {
-                        var tmp107 = new TriPeaks.ProtoData.Club.Thanks();
-                        ProtoBuf.ProtoReader.NoteObject(tmp107, reader);
-                        obj = tmp107;
-                    }var t_value107 = reader.ReadInt64();
+                        obj = new TriPeaks.ProtoData.Club.Thanks();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }var sendTime = reader.ReadInt64();
                     // Unlike the string fields, the number is assigned unconditionally, so a zero
                     // on the wire does overwrite the value.
-                    obj.SendTime=t_value107;
+                    obj.SendTime=sendTime;
                     break;
                     // Unknown field numbers are skipped, so data from a newer writer with extra
                     // fields still loads. The object is still created first, so a message holding
                     // only unknown fields yields an empty instance rather than null.
                     default:
                     if(obj == null) {
-                        var tmp = new TriPeaks.ProtoData.Club.Thanks();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        obj = new TriPeaks.ProtoData.Club.Thanks();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }reader.SkipField();
                     break;
                 }
@@ -114,9 +108,8 @@ namespace TriPeaks.ProtoData {
             // An empty message, or one with no fields at all, still returns a fresh default
             // instance. This method never returns null.
             if(obj == null) {
-                var tmp = new TriPeaks.ProtoData.Club.Thanks();
-                ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                obj = tmp;
+                obj = new TriPeaks.ProtoData.Club.Thanks();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -127,30 +120,30 @@ namespace TriPeaks.ProtoData {
         /// </summary>
         private static void Write(TriPeaks.ProtoData.Club.ReadThanksRequest obj, ProtoWriter writer) {
             // Subtypes are rejected. Only the exact type is serialized.
-            if(((object)obj).GetType() != typeof(TriPeaks.ProtoData.Club.ReadThanksRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ReadThanksRequest), ((object)obj).GetType());var t_value = obj.RequestId;
+            if(obj.GetType() != typeof(TriPeaks.ProtoData.Club.ReadThanksRequest))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ReadThanksRequest), obj.GetType());var requestId = obj.RequestId;
             // A negative Int32 is written as a ten-byte varint.
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(t_value, writer);var t_value123 = obj.Cmd;
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(t_value123, writer);var t_value142 = obj.Platform;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(requestId, writer);var cmd = obj.Cmd;
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(cmd, writer);var platform = obj.Platform;
             // Each optional string is written only when it is non-null. Absent and empty can
             // therefore be told apart on read.
-            if(t_value142 != null) {
-                ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value142, writer);
-            }var t_value160 = obj.Channel;
-            if(t_value160 != null) {
-                ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value160, writer);
-            }var t_value178 = obj.AppVersion;
-            if(t_value178 != null) {
-                ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value178, writer);
-            }var t_value196 = obj.Group;
-            if(t_value196 != null) {
-                ProtoWriter.WriteFieldHeader(104, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value196, writer);
-            }var t_value214 = obj.PlayerId;
-            if(t_value214 != null) {
-                ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value214, writer);
-            }var t_value232 = obj.ClubId;
-            if(t_value232 != null) {
-                ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value232, writer);
+            if(platform != null) {
+                ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(platform, writer);
+            }var channel = obj.Channel;
+            if(channel != null) {
+                ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(channel, writer);
+            }var appVersion = obj.AppVersion;
+            if(appVersion != null) {
+                ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(appVersion, writer);
+            }var group = obj.Group;
+            if(group != null) {
+                ProtoWriter.WriteFieldHeader(104, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(group, writer);
+            }var playerId = obj.PlayerId;
+            if(playerId != null) {
+                ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(playerId, writer);
+            }var clubId = obj.ClubId;
+            if(clubId != null) {
+                ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(clubId, writer);
             }var guid = obj.Guid;
             if(guid != null) {
                 // Guid uses number 107 here, while in Thanks it uses 1. Field numbers are scoped
@@ -171,9 +164,8 @@ namespace TriPeaks.ProtoData {
                 switch (num) {
                     case 1:
                     if(obj == null) {
-                        var tmp44 = new TriPeaks.ProtoData.Club.ReadThanksRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp44, reader);
-                        obj = tmp44;
+                        obj = new TriPeaks.ProtoData.Club.ReadThanksRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_number = reader.ReadInt32();
                     // When field 1 is missing, RequestId keeps whatever value obj already had, and
                     // that value is the type's default for a new instance.
@@ -181,17 +173,15 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 2:
                     if(obj == null) {
-                        var tmp72 = new TriPeaks.ProtoData.Club.ReadThanksRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp72, reader);
-                        obj = tmp72;
+                        obj = new TriPeaks.ProtoData.Club.ReadThanksRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_number = reader.ReadInt32();
                     obj.Cmd=t_number;
                     break;
                     case 101:
                     if(obj == null) {
-                        var tmp101 = new TriPeaks.ProtoData.Club.ReadThanksRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp101, reader);
-                        obj = tmp101;
+                        obj = new TriPeaks.ProtoData.Club.ReadThanksRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.Platform=t_value;
@@ -199,9 +189,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 102:
                     if(obj == null) {
-                        var tmp119 = new TriPeaks.ProtoData.Club.ReadThanksRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp119, reader);
-                        obj = tmp119;
+                        obj = new TriPeaks.ProtoData.Club.ReadThanksRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.Channel=t_value;
@@ -209,9 +198,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 103:
                     if(obj == null) {
-                        var tmp137 = new TriPeaks.ProtoData.Club.ReadThanksRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp137, reader);
-                        obj = tmp137;
+                        obj = new TriPeaks.ProtoData.Club.ReadThanksRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.AppVersion=t_value;
@@ -219,9 +207,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 104:
                     if(obj == null) {
-                        var tmp155 = new TriPeaks.ProtoData.Club.ReadThanksRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp155, reader);
-                        obj = tmp155;
+                        obj = new TriPeaks.ProtoData.Club.ReadThanksRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.Group=t_value;
@@ -229,9 +216,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 105:
                     if(obj == null) {
-                        var tmp173 = new TriPeaks.ProtoData.Club.ReadThanksRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp173, reader);
-                        obj = tmp173;
+                        obj = new TriPeaks.ProtoData.Club.ReadThanksRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.PlayerId=t_value;
@@ -239,9 +225,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 106:
                     if(obj == null) {
-                        var tmp191 = new TriPeaks.ProtoData.Club.ReadThanksRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp191, reader);
-                        obj = tmp191;
+                        obj = new TriPeaks.ProtoData.Club.ReadThanksRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.ClubId=t_value;
@@ -249,9 +234,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 107:
                     if(obj == null) {
-                        var tmp209 = new TriPeaks.ProtoData.Club.ReadThanksRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp209, reader);
-                        obj = tmp209;
+                        obj = new TriPeaks.ProtoData.Club.ReadThanksRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.Guid=t_value;
@@ -261,9 +245,8 @@ namespace TriPeaks.ProtoData {
                     // stay readable.
                     default:
                     if(obj == null) {
-                        var tmp = new TriPeaks.ProtoData.Club.ReadThanksRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        obj = new TriPeaks.ProtoData.Club.ReadThanksRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }reader.SkipField();
                     break;
                 }
@@ -271,9 +254,8 @@ namespace TriPeaks.ProtoData {
             // This method never returns null. With no fields at all, it returns a default
             // instance.
             if(obj == null) {
-                var tmp = new TriPeaks.ProtoData.Club.ReadThanksRequest();
-                ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                obj = tmp;
+                obj = new TriPeaks.ProtoData.Club.ReadThanksRequest();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -284,27 +266,27 @@ namespace TriPeaks.ProtoData {
         /// </summary>
         private static void Write(TriPeaks.ProtoData.Club.ReadOperationRequest obj, ProtoWriter writer) {
             // Only the exact type is accepted.
-            if(((object)obj).GetType() != typeof(TriPeaks.ProtoData.Club.ReadOperationRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ReadOperationRequest), ((object)obj).GetType());var t_value = obj.RequestId;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(t_value, writer);var t_value123 = obj.Cmd;
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(t_value123, writer);var t_value142 = obj.Platform;
-            if(t_value142 != null) {
-                ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value142, writer);
-            }var t_value160 = obj.Channel;
-            if(t_value160 != null) {
-                ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value160, writer);
-            }var t_value178 = obj.AppVersion;
-            if(t_value178 != null) {
-                ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value178, writer);
-            }var t_value196 = obj.Group;
-            if(t_value196 != null) {
-                ProtoWriter.WriteFieldHeader(104, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value196, writer);
-            }var t_value214 = obj.PlayerId;
-            if(t_value214 != null) {
-                ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value214, writer);
-            }var t_value232 = obj.ClubId;
-            if(t_value232 != null) {
-                ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value232, writer);
+            if(obj.GetType() != typeof(TriPeaks.ProtoData.Club.ReadOperationRequest))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ReadOperationRequest), obj.GetType());var requestId = obj.RequestId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(requestId, writer);var cmd = obj.Cmd;
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(cmd, writer);var platform = obj.Platform;
+            if(platform != null) {
+                ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(platform, writer);
+            }var channel = obj.Channel;
+            if(channel != null) {
+                ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(channel, writer);
+            }var appVersion = obj.AppVersion;
+            if(appVersion != null) {
+                ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(appVersion, writer);
+            }var group = obj.Group;
+            if(group != null) {
+                ProtoWriter.WriteFieldHeader(104, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(group, writer);
+            }var playerId = obj.PlayerId;
+            if(playerId != null) {
+                ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(playerId, writer);
+            }var clubId = obj.ClubId;
+            if(clubId != null) {
+                ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(clubId, writer);
             }var operationId = obj.OperationId;
             if(operationId != null) {
                 ProtoWriter.WriteFieldHeader(107, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(operationId, writer);
@@ -323,9 +305,8 @@ namespace TriPeaks.ProtoData {
                 switch (num) {
                     case 1: {
                         if(obj == null) {
-                            var tmp45 = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                            ProtoBuf.ProtoReader.NoteObject(tmp45, reader);
-                            obj = tmp45;
+                            obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadInt32();
                         obj.RequestId=t_value;
                         // Continue here skips the rest of the loop body and reads the next header.
@@ -333,18 +314,16 @@ namespace TriPeaks.ProtoData {
                     }
                     case 2: {
                         if(obj == null) {
-                            var tmp73 = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                            ProtoBuf.ProtoReader.NoteObject(tmp73, reader);
-                            obj = tmp73;
+                            obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadInt32();
                         obj.Cmd=t_value;
                         continue;
                     }
                     case 101: {
                         if(obj == null) {
-                            var tmp102 = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                            ProtoBuf.ProtoReader.NoteObject(tmp102, reader);
-                            obj = tmp102;
+                            obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadString();
                         if(t_value != null) {
                             obj.Platform=t_value;
@@ -353,9 +332,8 @@ namespace TriPeaks.ProtoData {
                     }
                     case 102: {
                         if(obj == null) {
-                            var tmp120 = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                            ProtoBuf.ProtoReader.NoteObject(tmp120, reader);
-                            obj = tmp120;
+                            obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadString();
                         if(t_value != null) {
                             obj.Channel=t_value;
@@ -364,9 +342,8 @@ namespace TriPeaks.ProtoData {
                     }
                     case 103: {
                         if(obj == null) {
-                            var tmp138 = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                            ProtoBuf.ProtoReader.NoteObject(tmp138, reader);
-                            obj = tmp138;
+                            obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadString();
                         if(t_value != null) {
                             obj.AppVersion=t_value;
@@ -375,9 +352,8 @@ namespace TriPeaks.ProtoData {
                     }
                     case 104: {
                         if(obj == null) {
-                            var tmp156 = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                            ProtoBuf.ProtoReader.NoteObject(tmp156, reader);
-                            obj = tmp156;
+                            obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadString();
                         if(t_value != null) {
                             obj.Group=t_value;
@@ -386,9 +362,8 @@ namespace TriPeaks.ProtoData {
                     }
                     case 105: {
                         if(obj == null) {
-                            var tmp174 = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                            ProtoBuf.ProtoReader.NoteObject(tmp174, reader);
-                            obj = tmp174;
+                            obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadString();
                         if(t_value != null) {
                             obj.PlayerId=t_value;
@@ -397,9 +372,8 @@ namespace TriPeaks.ProtoData {
                     }
                     case 106: {
                         if(obj == null) {
-                            var tmp192 = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                            ProtoBuf.ProtoReader.NoteObject(tmp192, reader);
-                            obj = tmp192;
+                            obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadString();
                         if(t_value != null) {
                             obj.ClubId=t_value;
@@ -408,9 +382,8 @@ namespace TriPeaks.ProtoData {
                     }
                     case 107: {
                         if(obj == null) {
-                            var tmp210 = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                            ProtoBuf.ProtoReader.NoteObject(tmp210, reader);
-                            obj = tmp210;
+                            obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadString();
                         if(t_value != null) {
                             obj.OperationId=t_value;
@@ -419,9 +392,8 @@ namespace TriPeaks.ProtoData {
                     }
                     case 108: {
                         if(obj == null) {
-                            var tmp228 = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                            ProtoBuf.ProtoReader.NoteObject(tmp228, reader);
-                            obj = tmp228;
+                            obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadBoolean();
                         // The value is assigned unconditionally, so an explicit false clears a
                         // true already held by obj.
@@ -432,9 +404,8 @@ namespace TriPeaks.ProtoData {
                     // break, which also returns to the loop.
                     default: {
                         if(obj == null) {
-                            var tmp = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                            ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                            obj = tmp;
+                            obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }reader.SkipField();
                         break;
                     }
@@ -442,9 +413,8 @@ namespace TriPeaks.ProtoData {
             }
             // An input with no fields still produces a non-null default instance.
             if(obj == null) {
-                var tmp = new TriPeaks.ProtoData.Club.ReadOperationRequest();
-                ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                obj = tmp;
+                obj = new TriPeaks.ProtoData.Club.ReadOperationRequest();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -455,28 +425,28 @@ namespace TriPeaks.ProtoData {
         /// </summary>
         private static void Write(TriPeaks.ProtoData.Club.ProfileRequest obj, ProtoWriter writer) {
             // Only the exact type is accepted.
-            if(((object)obj).GetType() != typeof(TriPeaks.ProtoData.Club.ProfileRequest))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ProfileRequest), ((object)obj).GetType());var t_value = obj.RequestId;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(t_value, writer);var t_value123 = obj.Cmd;
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(t_value123, writer);var t_value142 = obj.Platform;
-            if(t_value142 != null) {
-                ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value142, writer);
-            }var t_value160 = obj.Channel;
-            if(t_value160 != null) {
-                ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value160, writer);
-            }var t_value178 = obj.AppVersion;
-            if(t_value178 != null) {
-                ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value178, writer);
-            }var t_value196 = obj.Group;
-            if(t_value196 != null) {
-                ProtoWriter.WriteFieldHeader(104, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value196, writer);
-            }var t_value214 = obj.PlayerId;
-            if(t_value214 != null) {
-                ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value214, writer);
-            }var t_value232 = obj.PlayerName;
-            if(t_value232 != null) {
+            if(obj.GetType() != typeof(TriPeaks.ProtoData.Club.ProfileRequest))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ProfileRequest), obj.GetType());var requestId = obj.RequestId;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(requestId, writer);var cmd = obj.Cmd;
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(cmd, writer);var platform = obj.Platform;
+            if(platform != null) {
+                ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(platform, writer);
+            }var channel = obj.Channel;
+            if(channel != null) {
+                ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(channel, writer);
+            }var appVersion = obj.AppVersion;
+            if(appVersion != null) {
+                ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(appVersion, writer);
+            }var group = obj.Group;
+            if(group != null) {
+                ProtoWriter.WriteFieldHeader(104, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(group, writer);
+            }var playerId = obj.PlayerId;
+            if(playerId != null) {
+                ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(playerId, writer);
+            }var playerName = obj.PlayerName;
+            if(playerName != null) {
                 // A null name is omitted, and an empty name is sent as a zero-length string.
-                ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(t_value232, writer);
+                ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(playerName, writer);
             }var playerAvatar = obj.PlayerAvatar;
             if(playerAvatar != null) {
                 ProtoWriter.WriteFieldHeader(107, ProtoBuf.WireType.String, writer);ProtoWriter.WriteString(playerAvatar, writer);
@@ -494,25 +464,22 @@ namespace TriPeaks.ProtoData {
                 switch (num) {
                     case 1:
                     if(obj == null) {
-                        var tmp44 = new TriPeaks.ProtoData.Club.ProfileRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp44, reader);
-                        obj = tmp44;
+                        obj = new TriPeaks.ProtoData.Club.ProfileRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_number = reader.ReadInt32();
                     obj.RequestId=t_number;
                     break;
                     case 2:
                     if(obj == null) {
-                        var tmp72 = new TriPeaks.ProtoData.Club.ProfileRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp72, reader);
-                        obj = tmp72;
+                        obj = new TriPeaks.ProtoData.Club.ProfileRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_number = reader.ReadInt32();
                     obj.Cmd=t_number;
                     break;
                     case 101:
                     if(obj == null) {
-                        var tmp101 = new TriPeaks.ProtoData.Club.ProfileRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp101, reader);
-                        obj = tmp101;
+                        obj = new TriPeaks.ProtoData.Club.ProfileRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.Platform=t_value;
@@ -520,9 +487,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 102:
                     if(obj == null) {
-                        var tmp119 = new TriPeaks.ProtoData.Club.ProfileRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp119, reader);
-                        obj = tmp119;
+                        obj = new TriPeaks.ProtoData.Club.ProfileRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.Channel=t_value;
@@ -530,9 +496,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 103:
                     if(obj == null) {
-                        var tmp137 = new TriPeaks.ProtoData.Club.ProfileRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp137, reader);
-                        obj = tmp137;
+                        obj = new TriPeaks.ProtoData.Club.ProfileRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.AppVersion=t_value;
@@ -540,9 +505,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 104:
                     if(obj == null) {
-                        var tmp155 = new TriPeaks.ProtoData.Club.ProfileRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp155, reader);
-                        obj = tmp155;
+                        obj = new TriPeaks.ProtoData.Club.ProfileRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.Group=t_value;
@@ -550,9 +514,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 105:
                     if(obj == null) {
-                        var tmp173 = new TriPeaks.ProtoData.Club.ProfileRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp173, reader);
-                        obj = tmp173;
+                        obj = new TriPeaks.ProtoData.Club.ProfileRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.PlayerId=t_value;
@@ -560,9 +523,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 106:
                     if(obj == null) {
-                        var tmp191 = new TriPeaks.ProtoData.Club.ProfileRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp191, reader);
-                        obj = tmp191;
+                        obj = new TriPeaks.ProtoData.Club.ProfileRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.PlayerName=t_value;
@@ -570,9 +532,8 @@ namespace TriPeaks.ProtoData {
                     break;
                     case 107:
                     if(obj == null) {
-                        var tmp209 = new TriPeaks.ProtoData.Club.ProfileRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp209, reader);
-                        obj = tmp209;
+                        obj = new TriPeaks.ProtoData.Club.ProfileRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }t_value = reader.ReadString();
                     if(t_value != null) {
                         obj.PlayerAvatar=t_value;
@@ -581,18 +542,16 @@ namespace TriPeaks.ProtoData {
                     // Skipping unknown fields keeps older readers working against newer data.
                     default:
                     if(obj == null) {
-                        var tmp = new TriPeaks.ProtoData.Club.ProfileRequest();
-                        ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                        obj = tmp;
+                        obj = new TriPeaks.ProtoData.Club.ProfileRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }reader.SkipField();
                     break;
                 }
             }
             // This method never returns null, even for an empty message.
             if(obj == null) {
-                var tmp = new TriPeaks.ProtoData.Club.ProfileRequest();
-                ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                obj = tmp;
+                obj = new TriPeaks.ProtoData.Club.ProfileRequest();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -603,12 +562,12 @@ namespace TriPeaks.ProtoData {
         /// </summary>
         private static void Write(TriPeaks.ProtoData.Club.ClubLevelConfig obj, ProtoWriter writer) {
             // Only the exact type is accepted.
-            if(((object)obj).GetType() != typeof(TriPeaks.ProtoData.Club.ClubLevelConfig))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ClubLevelConfig), ((object)obj).GetType());var t_value = obj.Level;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(t_value, writer);var t_value123 = obj.MinScore;
+            if(obj.GetType() != typeof(TriPeaks.ProtoData.Club.ClubLevelConfig))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ClubLevelConfig), obj.GetType());var level = obj.Level;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(level, writer);var minScore = obj.MinScore;
             // The score bounds are Int64. A negative bound always takes ten bytes as a varint.
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt64(t_value123, writer);var t_value142 = obj.MaxScore;
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt64(t_value142, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt64(minScore, writer);var maxScore = obj.MaxScore;
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt64(maxScore, writer);
         }
         /// <summary>
         /// Reads a level row and merges into obj when it is given. A field missing from the data
@@ -620,27 +579,24 @@ namespace TriPeaks.ProtoData {
                 switch (num) {
                     case 1: {
                         if(obj == null) {
-                            var tmp45 = new TriPeaks.ProtoData.Club.ClubLevelConfig();
-                            ProtoBuf.ProtoReader.NoteObject(tmp45, reader);
-                            obj = tmp45;
+                            obj = new TriPeaks.ProtoData.Club.ClubLevelConfig();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadInt32();
                         obj.Level=t_value;
                         continue;
                     }
                     case 2: {
                         if(obj == null) {
-                            var tmp73 = new TriPeaks.ProtoData.Club.ClubLevelConfig();
-                            ProtoBuf.ProtoReader.NoteObject(tmp73, reader);
-                            obj = tmp73;
+                            obj = new TriPeaks.ProtoData.Club.ClubLevelConfig();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadInt64();
                         obj.MinScore=t_value;
                         continue;
                     }
                     case 3: {
                         if(obj == null) {
-                            var tmp102 = new TriPeaks.ProtoData.Club.ClubLevelConfig();
-                            ProtoBuf.ProtoReader.NoteObject(tmp102, reader);
-                            obj = tmp102;
+                            obj = new TriPeaks.ProtoData.Club.ClubLevelConfig();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }var t_value = reader.ReadInt64();
                         obj.MaxScore=t_value;
                         continue;
@@ -649,9 +605,8 @@ namespace TriPeaks.ProtoData {
                     // older readers.
                     default: {
                         if(obj == null) {
-                            var tmp = new TriPeaks.ProtoData.Club.ClubLevelConfig();
-                            ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                            obj = tmp;
+                            obj = new TriPeaks.ProtoData.Club.ClubLevelConfig();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }reader.SkipField();
                         break;
                     }
@@ -659,9 +614,8 @@ namespace TriPeaks.ProtoData {
             }
             // A row with no fields still yields a default instance, never null.
             if(obj == null) {
-                var tmp = new TriPeaks.ProtoData.Club.ClubLevelConfig();
-                ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-                obj = tmp;
+                obj = new TriPeaks.ProtoData.Club.ClubLevelConfig();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -672,11 +626,11 @@ namespace TriPeaks.ProtoData {
         /// </summary>
         private static void Write(TriPeaks.ProtoData.Club.ClubMemberLimitConfig obj, ProtoWriter writer) {
             // Only the exact type is accepted.
-            if(((object)obj).GetType() != typeof(TriPeaks.ProtoData.Club.ClubMemberLimitConfig))
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ClubMemberLimitConfig), ((object)obj).GetType());var t_value = obj.MemberLimit;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(t_value, writer);var t_value123 = obj.MinLevel;
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(t_value123, writer);var t_value142 = obj.MaxLevel;
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(t_value142, writer);
+            if(obj.GetType() != typeof(TriPeaks.ProtoData.Club.ClubMemberLimitConfig))
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ClubMemberLimitConfig), obj.GetType());var memberLimit = obj.MemberLimit;
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(memberLimit, writer);var minLevel = obj.MinLevel;
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(minLevel, writer);var maxLevel = obj.MaxLevel;
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);ProtoWriter.WriteInt32(maxLevel, writer);
         }
     }
 }
