@@ -24,11 +24,10 @@ namespace TriPeaks.ProtoData
                     case 1:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp446 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp446, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp446;
                         }
                         // Varint field 1. A negative int32 is encoded by protobuf in 10 bytes, so
                         // the reader must accept that length.
@@ -37,174 +36,162 @@ namespace TriPeaks.ProtoData
                     case 2:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp448 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp448, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp448;
                         }
                         instance.Cmd = reader.ReadInt32();
                         continue;
                     case 101:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp458 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp458, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp458;
                         }
                         // A null result leaves the existing Platform untouched rather than
                         // clearing it. The same rule holds for every string case below.
-                        string val60100 = reader.ReadString();
-                        if ((val60100 != null))
+                        string platform = reader.ReadString();
+                        if ((platform != null))
                         {
-                            instance.Platform = val60100;
+                            instance.Platform = platform;
                         }
                         continue;
                     case 102:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp462 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp462, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp462;
                         }
-                        string val60200 = reader.ReadString();
-                        if ((val60200 != null))
+                        string channel = reader.ReadString();
+                        if ((channel != null))
                         {
-                            instance.Channel = val60200;
+                            instance.Channel = channel;
                         }
                         continue;
                     case 103:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp466 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp466, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp466;
                         }
-                        string val60300 = reader.ReadString();
-                        if ((val60300 != null))
+                        string appVersion = reader.ReadString();
+                        if ((appVersion != null))
                         {
-                            instance.AppVersion = val60300;
+                            instance.AppVersion = appVersion;
                         }
                         continue;
                     case 104:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp470 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp470, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp470;
                         }
-                        string val60400 = reader.ReadString();
-                        if ((val60400 != null))
+                        string group = reader.ReadString();
+                        if ((group != null))
                         {
-                            instance.Group = val60400;
+                            instance.Group = group;
                         }
                         continue;
                     case 105:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp474 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp474, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp474;
                         }
-                        string val60500 = reader.ReadString();
-                        if ((val60500 != null))
+                        string playerId = reader.ReadString();
+                        if ((playerId != null))
                         {
-                            instance.PlayerId = val60500;
+                            instance.PlayerId = playerId;
                         }
                         continue;
                     case 106:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp478 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp478, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp478;
                         }
-                        string val60600 = reader.ReadString();
-                        if ((val60600 != null))
+                        string inviterId = reader.ReadString();
+                        if ((inviterId != null))
                         {
-                            instance.InviterId = val60600;
+                            instance.InviterId = inviterId;
                         }
                         continue;
                     case 107:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp480 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp480, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp480;
                         }
-                        string val60700 = reader.ReadString();
-                        if ((val60700 != null))
+                        string clubId = reader.ReadString();
+                        if ((clubId != null))
                         {
-                            instance.ClubId = val60700;
+                            instance.ClubId = clubId;
                         }
                         continue;
                     case 108:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp482 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp482, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp482;
                         }
-                        string val60800 = reader.ReadString();
-                        if ((val60800 != null))
+                        string playerName = reader.ReadString();
+                        if ((playerName != null))
                         {
-                            instance.PlayerName = val60800;
+                            instance.PlayerName = playerName;
                         }
                         continue;
                     case 109:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp484 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp484, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp484;
                         }
-                        string val60900 = reader.ReadString();
-                        if ((val60900 != null))
+                        string avatar = reader.ReadString();
+                        if ((avatar != null))
                         {
-                            instance.Avatar = val60900;
+                            instance.Avatar = avatar;
                         }
                         continue;
                     case 110:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp486 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp486, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp486;
                         }
-                        string val61000 = reader.ReadString();
-                        if ((val61000 != null))
+                        string socialId = reader.ReadString();
+                        if ((socialId != null))
                         {
-                            instance.SocialId = val61000;
+                            instance.SocialId = socialId;
                         }
                         continue;
                     case 111:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp488 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp488, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp488;
                         }
                         // Fields 111 to 114 are plain int32 varints. A field that is absent on the
                         // wire keeps the value the instance already had.
@@ -213,33 +200,30 @@ namespace TriPeaks.ProtoData
                     case 112:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp490 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp490, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp490;
                         }
                         instance.MaxLevel = reader.ReadInt32();
                         continue;
                     case 113:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp492 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp492, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp492;
                         }
                         instance.StarCount = reader.ReadInt32();
                         continue;
                     case 114:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp494 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp494, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp494;
                         }
                         instance.MaxMasterLevel = reader.ReadInt32();
                         continue;
@@ -249,11 +233,10 @@ namespace TriPeaks.ProtoData
                     default:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AcceptRequest tmp496 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                            instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp496, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp496;
                         }
                         // SkipField must consume the whole payload for the wire type just read, or
                         // the next header would be parsed from the middle of the data.
@@ -267,11 +250,10 @@ namespace TriPeaks.ProtoData
             // A non-null object is then still returned.
             if ((instance == null))
             {
-                TriPeaks.ProtoData.Club.AcceptRequest tmp500 = new TriPeaks.ProtoData.Club.AcceptRequest();
+                instance = new TriPeaks.ProtoData.Club.AcceptRequest();
                 {
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp500, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
-                instance = tmp500;
             }
             return instance;
         }
@@ -289,62 +271,62 @@ namespace TriPeaks.ProtoData
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.AssignRequest), instance.GetType());
             }
-            int val1 = instance.RequestId;
+            int requestId = instance.RequestId;
             // The header byte is (field << 3) | wire type. Field 1 with Variant gives 0x08, so
             // RequestId 300 is written as 08 AC 02.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Int fields are always written, even when they are 0. This differs from the string
             // fields, which are omitted when null.
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-            int val2 = instance.Cmd;
+            global::ProtoBuf.ProtoWriter.WriteInt32(requestId, writer);
+            int cmd = instance.Cmd;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-            string val101 = instance.Platform;
+            global::ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
+            string platform = instance.Platform;
             // A null string produces no bytes at all, while an empty string still writes its
             // header and a zero length. A reader therefore sees the first as absent and the second
             // as present.
-            if ((val101 != null))
+            if ((platform != null))
             {
                 // Field 101 with String wire type gives the header (101 << 3) | 2 = 810, which is
                 // the two-byte varint AA 06.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val101, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(platform, writer);
             }
-            string val102 = instance.Channel;
-            if ((val102 != null))
+            string channel = instance.Channel;
+            if ((channel != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val102, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(channel, writer);
             }
-            string val103 = instance.AppVersion;
-            if ((val103 != null))
+            string appVersion = instance.AppVersion;
+            if ((appVersion != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val103, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(appVersion, writer);
             }
-            string val104 = instance.Group;
-            if ((val104 != null))
+            string group = instance.Group;
+            if ((group != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val104, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(group, writer);
             }
-            string val105 = instance.PlayerId;
-            if ((val105 != null))
+            string playerId = instance.PlayerId;
+            if ((playerId != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(105, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val105, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(playerId, writer);
             }
-            string val106 = instance.TargetId;
-            if ((val106 != null))
+            string targetId = instance.TargetId;
+            if ((targetId != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(106, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val106, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(targetId, writer);
             }
             // Role is an int32 varint written unconditionally, so 0 is sent explicitly. The reader
             // cannot tell that apart from a Role that was never set.
-            int val107 = instance.Role;
+            int role = instance.Role;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(107, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val107, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(role, writer);
         }
         
         /// <summary>
@@ -361,134 +343,124 @@ namespace TriPeaks.ProtoData
                     case 1:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AssignRequest tmp426 = new TriPeaks.ProtoData.Club.AssignRequest();
+                            instance = new TriPeaks.ProtoData.Club.AssignRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp426, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp426;
                         }
                         instance.RequestId = reader.ReadInt32();
                         continue;
                     case 2:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AssignRequest tmp428 = new TriPeaks.ProtoData.Club.AssignRequest();
+                            instance = new TriPeaks.ProtoData.Club.AssignRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp428, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp428;
                         }
                         instance.Cmd = reader.ReadInt32();
                         continue;
                     case 101:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AssignRequest tmp438 = new TriPeaks.ProtoData.Club.AssignRequest();
+                            instance = new TriPeaks.ProtoData.Club.AssignRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp438, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp438;
                         }
-                        string val60100 = reader.ReadString();
-                        if ((val60100 != null))
+                        string platform = reader.ReadString();
+                        if ((platform != null))
                         {
-                            instance.Platform = val60100;
+                            instance.Platform = platform;
                         }
                         continue;
                     case 102:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AssignRequest tmp442 = new TriPeaks.ProtoData.Club.AssignRequest();
+                            instance = new TriPeaks.ProtoData.Club.AssignRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp442, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp442;
                         }
-                        string val60200 = reader.ReadString();
-                        if ((val60200 != null))
+                        string channel = reader.ReadString();
+                        if ((channel != null))
                         {
-                            instance.Channel = val60200;
+                            instance.Channel = channel;
                         }
                         continue;
                     case 103:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AssignRequest tmp446 = new TriPeaks.ProtoData.Club.AssignRequest();
+                            instance = new TriPeaks.ProtoData.Club.AssignRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp446, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp446;
                         }
-                        string val60300 = reader.ReadString();
-                        if ((val60300 != null))
+                        string appVersion = reader.ReadString();
+                        if ((appVersion != null))
                         {
-                            instance.AppVersion = val60300;
+                            instance.AppVersion = appVersion;
                         }
                         continue;
                     case 104:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AssignRequest tmp450 = new TriPeaks.ProtoData.Club.AssignRequest();
+                            instance = new TriPeaks.ProtoData.Club.AssignRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp450, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp450;
                         }
-                        string val60400 = reader.ReadString();
-                        if ((val60400 != null))
+                        string group = reader.ReadString();
+                        if ((group != null))
                         {
-                            instance.Group = val60400;
+                            instance.Group = group;
                         }
                         continue;
                     case 105:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AssignRequest tmp454 = new TriPeaks.ProtoData.Club.AssignRequest();
+                            instance = new TriPeaks.ProtoData.Club.AssignRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp454, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp454;
                         }
-                        string val60500 = reader.ReadString();
-                        if ((val60500 != null))
+                        string playerId = reader.ReadString();
+                        if ((playerId != null))
                         {
-                            instance.PlayerId = val60500;
+                            instance.PlayerId = playerId;
                         }
                         continue;
                     case 106:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AssignRequest tmp458 = new TriPeaks.ProtoData.Club.AssignRequest();
+                            instance = new TriPeaks.ProtoData.Club.AssignRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp458, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp458;
                         }
-                        string val60600 = reader.ReadString();
-                        if ((val60600 != null))
+                        string targetId = reader.ReadString();
+                        if ((targetId != null))
                         {
-                            instance.TargetId = val60600;
+                            instance.TargetId = targetId;
                         }
                         continue;
                     case 107:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AssignRequest tmp460 = new TriPeaks.ProtoData.Club.AssignRequest();
+                            instance = new TriPeaks.ProtoData.Club.AssignRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp460, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp460;
                         }
                         instance.Role = reader.ReadInt32();
                         continue;
                     default:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.AssignRequest tmp462 = new TriPeaks.ProtoData.Club.AssignRequest();
+                            instance = new TriPeaks.ProtoData.Club.AssignRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp462, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp462;
                         }
                         reader.SkipField();
                         break;
@@ -496,11 +468,10 @@ namespace TriPeaks.ProtoData
             }
             if ((instance == null))
             {
-                TriPeaks.ProtoData.Club.AssignRequest tmp466 = new TriPeaks.ProtoData.Club.AssignRequest();
+                instance = new TriPeaks.ProtoData.Club.AssignRequest();
                 {
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp466, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
-                instance = tmp466;
             }
             return instance;
         }
@@ -515,53 +486,53 @@ namespace TriPeaks.ProtoData
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ApproveRequest), instance.GetType());
             }
-            int val1 = instance.RequestId;
+            int requestId = instance.RequestId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-            int val2 = instance.Cmd;
+            global::ProtoBuf.ProtoWriter.WriteInt32(requestId, writer);
+            int cmd = instance.Cmd;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-            string val101 = instance.Platform;
-            if ((val101 != null))
+            global::ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
+            string platform = instance.Platform;
+            if ((platform != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val101, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(platform, writer);
             }
-            string val102 = instance.Channel;
-            if ((val102 != null))
+            string channel = instance.Channel;
+            if ((channel != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val102, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(channel, writer);
             }
-            string val103 = instance.AppVersion;
-            if ((val103 != null))
+            string appVersion = instance.AppVersion;
+            if ((appVersion != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val103, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(appVersion, writer);
             }
-            string val104 = instance.Group;
-            if ((val104 != null))
+            string group = instance.Group;
+            if ((group != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val104, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(group, writer);
             }
-            string val105 = instance.PlayerId;
-            if ((val105 != null))
+            string playerId = instance.PlayerId;
+            if ((playerId != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(105, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val105, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(playerId, writer);
             }
-            string val106 = instance.TargetId;
-            if ((val106 != null))
+            string targetId = instance.TargetId;
+            if ((targetId != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(106, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val106, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(targetId, writer);
             }
             // The bool goes out as a varint: false as 0 and true as 1, preceded by header byte
             // pair B8 06 for field 107.
-            bool val107 = instance.Approve;
+            bool approve = instance.Approve;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(107, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val107, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(approve, writer);
         }
         
         /// <summary>
@@ -578,134 +549,124 @@ namespace TriPeaks.ProtoData
                     case 1:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.ApproveRequest tmp408 = new TriPeaks.ProtoData.Club.ApproveRequest();
+                            instance = new TriPeaks.ProtoData.Club.ApproveRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp408, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp408;
                         }
                         instance.RequestId = reader.ReadInt32();
                         continue;
                     case 2:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.ApproveRequest tmp410 = new TriPeaks.ProtoData.Club.ApproveRequest();
+                            instance = new TriPeaks.ProtoData.Club.ApproveRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp410, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp410;
                         }
                         instance.Cmd = reader.ReadInt32();
                         continue;
                     case 101:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.ApproveRequest tmp420 = new TriPeaks.ProtoData.Club.ApproveRequest();
+                            instance = new TriPeaks.ProtoData.Club.ApproveRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp420, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp420;
                         }
-                        string val60100 = reader.ReadString();
-                        if ((val60100 != null))
+                        string platform = reader.ReadString();
+                        if ((platform != null))
                         {
-                            instance.Platform = val60100;
+                            instance.Platform = platform;
                         }
                         continue;
                     case 102:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.ApproveRequest tmp424 = new TriPeaks.ProtoData.Club.ApproveRequest();
+                            instance = new TriPeaks.ProtoData.Club.ApproveRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp424, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp424;
                         }
-                        string val60200 = reader.ReadString();
-                        if ((val60200 != null))
+                        string channel = reader.ReadString();
+                        if ((channel != null))
                         {
-                            instance.Channel = val60200;
+                            instance.Channel = channel;
                         }
                         continue;
                     case 103:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.ApproveRequest tmp428 = new TriPeaks.ProtoData.Club.ApproveRequest();
+                            instance = new TriPeaks.ProtoData.Club.ApproveRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp428, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp428;
                         }
-                        string val60300 = reader.ReadString();
-                        if ((val60300 != null))
+                        string appVersion = reader.ReadString();
+                        if ((appVersion != null))
                         {
-                            instance.AppVersion = val60300;
+                            instance.AppVersion = appVersion;
                         }
                         continue;
                     case 104:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.ApproveRequest tmp432 = new TriPeaks.ProtoData.Club.ApproveRequest();
+                            instance = new TriPeaks.ProtoData.Club.ApproveRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp432, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp432;
                         }
-                        string val60400 = reader.ReadString();
-                        if ((val60400 != null))
+                        string group = reader.ReadString();
+                        if ((group != null))
                         {
-                            instance.Group = val60400;
+                            instance.Group = group;
                         }
                         continue;
                     case 105:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.ApproveRequest tmp436 = new TriPeaks.ProtoData.Club.ApproveRequest();
+                            instance = new TriPeaks.ProtoData.Club.ApproveRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp436, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp436;
                         }
-                        string val60500 = reader.ReadString();
-                        if ((val60500 != null))
+                        string playerId = reader.ReadString();
+                        if ((playerId != null))
                         {
-                            instance.PlayerId = val60500;
+                            instance.PlayerId = playerId;
                         }
                         continue;
                     case 106:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.ApproveRequest tmp440 = new TriPeaks.ProtoData.Club.ApproveRequest();
+                            instance = new TriPeaks.ProtoData.Club.ApproveRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp440, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp440;
                         }
-                        string val60600 = reader.ReadString();
-                        if ((val60600 != null))
+                        string targetId = reader.ReadString();
+                        if ((targetId != null))
                         {
-                            instance.TargetId = val60600;
+                            instance.TargetId = targetId;
                         }
                         continue;
                     case 107:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.ApproveRequest tmp443 = new TriPeaks.ProtoData.Club.ApproveRequest();
+                            instance = new TriPeaks.ProtoData.Club.ApproveRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp443, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp443;
                         }
                         instance.Approve = reader.ReadBoolean();
                         continue;
                     default:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.ApproveRequest tmp446 = new TriPeaks.ProtoData.Club.ApproveRequest();
+                            instance = new TriPeaks.ProtoData.Club.ApproveRequest();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp446, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp446;
                         }
                         reader.SkipField();
                         break;
@@ -713,11 +674,10 @@ namespace TriPeaks.ProtoData
             }
             if ((instance == null))
             {
-                TriPeaks.ProtoData.Club.ApproveRequest tmp450 = new TriPeaks.ProtoData.Club.ApproveRequest();
+                instance = new TriPeaks.ProtoData.Club.ApproveRequest();
                 {
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp450, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
-                instance = tmp450;
             }
             return instance;
         }
@@ -732,68 +692,68 @@ namespace TriPeaks.ProtoData
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.Club), instance.GetType());
             }
-            int val1 = instance.Rank;
+            int rank = instance.Rank;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-            string val2 = instance.ClubId;
-            if ((val2 != null))
+            global::ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
+            string clubId = instance.ClubId;
+            if ((clubId != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val2, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(clubId, writer);
             }
-            string val3 = instance.ClubName;
-            if ((val3 != null))
+            string clubName = instance.ClubName;
+            if ((clubName != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val3, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(clubName, writer);
             }
-            string val4 = instance.ClubIcon;
-            if ((val4 != null))
+            string clubIcon = instance.ClubIcon;
+            if ((clubIcon != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val4, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(clubIcon, writer);
             }
-            string val5 = instance.ClubDescription;
-            if ((val5 != null))
+            string clubDescription = instance.ClubDescription;
+            if ((clubDescription != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val5, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(clubDescription, writer);
             }
             // Private is written even when false, so the reader always receives an explicit value
             // for it.
-            bool val6 = instance.Private;
+            bool isPrivate = instance.Private;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val6, writer);
-            int val7 = instance.Score;
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isPrivate, writer);
+            int score = instance.Score;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val7, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(score, writer);
             // MemberCount and MemberLimit are sent as independent ints. Nothing here ties
             // MemberCount to the length of Members or checks it against MemberLimit.
-            int val8 = instance.MemberCount;
+            int memberCount = instance.MemberCount;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val8, writer);
-            int val9 = instance.MemberLimit;
+            global::ProtoBuf.ProtoWriter.WriteInt32(memberCount, writer);
+            int memberLimit = instance.MemberLimit;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val9, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(memberLimit, writer);
             // Members is emitted as one length-delimited sub-message, header 0x52 for field 10. A
             // null list writes nothing, and an empty list writes the header with a zero-length
             // body.
-            TriPeaks.ProtoData.Shared.ProtoList<TriPeaks.ProtoData.Club.Member> val10 = instance.Members;
-            if ((val10 != null))
+            TriPeaks.ProtoData.Shared.ProtoList<TriPeaks.ProtoData.Club.Member> members = instance.Members;
+            if ((members != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem must pair around the nested Write. EndSubItem fills
                 // in the length prefix, so any early exit between them would leave the output
                 // malformed.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val10, writer);
-                Write(val10, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(members, writer);
+                Write(members, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             // Level is field 11 and comes after Members on the wire. Readers must not assume that
             // the list is the last field.
-            int val11 = instance.Level;
+            int level = instance.Level;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val11, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
         
         /// <summary>
@@ -810,166 +770,153 @@ namespace TriPeaks.ProtoData
                     case 1:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp286 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp286, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp286;
                         }
                         instance.Rank = reader.ReadInt32();
                         continue;
                     case 2:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp288 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp288, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp288;
                         }
-                        string val20 = reader.ReadString();
-                        if ((val20 != null))
+                        string clubId = reader.ReadString();
+                        if ((clubId != null))
                         {
-                            instance.ClubId = val20;
+                            instance.ClubId = clubId;
                         }
                         continue;
                     case 3:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp292 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp292, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp292;
                         }
-                        string val30 = reader.ReadString();
-                        if ((val30 != null))
+                        string clubName = reader.ReadString();
+                        if ((clubName != null))
                         {
-                            instance.ClubName = val30;
+                            instance.ClubName = clubName;
                         }
                         continue;
                     case 4:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp296 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp296, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp296;
                         }
-                        string val40 = reader.ReadString();
-                        if ((val40 != null))
+                        string clubIcon = reader.ReadString();
+                        if ((clubIcon != null))
                         {
-                            instance.ClubIcon = val40;
+                            instance.ClubIcon = clubIcon;
                         }
                         continue;
                     case 5:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp300 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp300, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp300;
                         }
-                        string val50 = reader.ReadString();
-                        if ((val50 != null))
+                        string clubDescription = reader.ReadString();
+                        if ((clubDescription != null))
                         {
-                            instance.ClubDescription = val50;
+                            instance.ClubDescription = clubDescription;
                         }
                         continue;
                     case 6:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp302 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp302, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp302;
                         }
                         instance.Private = reader.ReadBoolean();
                         continue;
                     case 7:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp304 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp304, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp304;
                         }
                         instance.Score = reader.ReadInt32();
                         continue;
                     case 8:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp306 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp306, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp306;
                         }
                         instance.MemberCount = reader.ReadInt32();
                         continue;
                     case 9:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp308 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp308, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp308;
                         }
                         instance.MemberLimit = reader.ReadInt32();
                         continue;
                     case 10:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp310 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp310, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp310;
                         }
                         // The existing Members list is handed to the nested Read. Items from the
                         // stream are then added to that list rather than to a fresh one, and a
                         // second field-10 block on the wire extends it further.
-                        TriPeaks.ProtoData.Shared.ProtoList<TriPeaks.ProtoData.Club.Member> val10 = instance.Members;
+                        TriPeaks.ProtoData.Shared.ProtoList<TriPeaks.ProtoData.Club.Member> members = instance.Members;
                         // The token limits the nested Read to this sub-item's length. EndSubItem
                         // then checks that the whole sub-item was consumed before the outer loop
                         // resumes.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        TriPeaks.ProtoData.Shared.ProtoList<TriPeaks.ProtoData.Club.Member> tmp102 = Read(val10, reader);
+                        TriPeaks.ProtoData.Shared.ProtoList<TriPeaks.ProtoData.Club.Member> readMembers = Read(members, reader);
                         {
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         }
-                        TriPeaks.ProtoData.Shared.ProtoList<TriPeaks.ProtoData.Club.Member> val101 = tmp102;
                         // If the nested Read returns null, any list already on the instance is
                         // kept.
-                        if ((val101 != null))
+                        if ((readMembers != null))
                         {
-                            instance.Members = val101;
+                            instance.Members = readMembers;
                         }
                         continue;
                     case 11:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp316 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp316, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp316;
                         }
                         instance.Level = reader.ReadInt32();
                         continue;
                     default:
                         if ((instance == null))
                         {
-                            TriPeaks.ProtoData.Club.Club tmp318 = new TriPeaks.ProtoData.Club.Club();
+                            instance = new TriPeaks.ProtoData.Club.Club();
                             {
-                                global::ProtoBuf.ProtoReader.NoteObject(tmp318, reader);
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            instance = tmp318;
                         }
                         reader.SkipField();
                         break;
@@ -977,11 +924,10 @@ namespace TriPeaks.ProtoData
             }
             if ((instance == null))
             {
-                TriPeaks.ProtoData.Club.Club tmp322 = new TriPeaks.ProtoData.Club.Club();
+                instance = new TriPeaks.ProtoData.Club.Club();
                 {
-                    global::ProtoBuf.ProtoReader.NoteObject(tmp322, reader);
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 }
-                instance = tmp322;
             }
             return instance;
         }
@@ -996,47 +942,47 @@ namespace TriPeaks.ProtoData
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ClubInfoRequest), instance.GetType());
             }
-            int val1 = instance.RequestId;
+            int requestId = instance.RequestId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-            int val2 = instance.Cmd;
+            global::ProtoBuf.ProtoWriter.WriteInt32(requestId, writer);
+            int cmd = instance.Cmd;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-            string val101 = instance.Platform;
-            if ((val101 != null))
+            global::ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
+            string platform = instance.Platform;
+            if ((platform != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val101, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(platform, writer);
             }
-            string val102 = instance.Channel;
-            if ((val102 != null))
+            string channel = instance.Channel;
+            if ((channel != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val102, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(channel, writer);
             }
-            string val103 = instance.AppVersion;
-            if ((val103 != null))
+            string appVersion = instance.AppVersion;
+            if ((appVersion != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val103, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(appVersion, writer);
             }
-            string val104 = instance.Group;
-            if ((val104 != null))
+            string group = instance.Group;
+            if ((group != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val104, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(group, writer);
             }
-            string val105 = instance.PlayerId;
-            if ((val105 != null))
+            string playerId = instance.PlayerId;
+            if ((playerId != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(105, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val105, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(playerId, writer);
             }
-            string val106 = instance.ClubId;
-            if ((val106 != null))
+            string clubId = instance.ClubId;
+            if ((clubId != null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(106, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(val106, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(clubId, writer);
             }
         }
     }
