@@ -6,239 +6,237 @@ namespace TriPeaks.ProtoData
   public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel
   {
     private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, int> knownTypes;
-    private static void  Write(global::TriPeaks.ProtoData.Shared.ProtoStringList a, global::ProtoBuf.ProtoWriter b)
+    private static void  Write(global::TriPeaks.ProtoData.Shared.ProtoStringList instance, global::ProtoBuf.ProtoWriter writer)
     {
       // Only the exact type is handled here; a derived instance would silently lose its extra
       // members, so it is rejected with an exception instead.
-      if (((object) a.GetType() != (object) typeof (global::TriPeaks.ProtoData.Shared.ProtoStringList)))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.Shared.ProtoStringList), a.GetType());
+      if (instance.GetType() != typeof (global::TriPeaks.ProtoData.Shared.ProtoStringList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.Shared.ProtoStringList), instance.GetType());
       // The strings go out as repeated field 1 and the flags as repeated field 2, each written
       // unpacked. A null list writes nothing, and on read that field then stays at whatever the
       // object already holds. An empty list also writes nothing, so the two cases cannot be told
       // apart after a round trip.
-      global::System.Collections.Generic.List<string> g = a.InternalData;
-      if (g == null)
+      global::System.Collections.Generic.List<string> data = instance.InternalData;
+      if (data == null)
         ;
       else
       {
-        foreach (string value in g)
+        foreach (string value in data)
         {
-          ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-          ProtoWriter.WriteString(value, b);
+          ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          ProtoWriter.WriteString(value, writer);
         }
       }
-      global::System.Collections.Generic.List<bool> i = a.InternalNull;
-      if (i == null)
+      global::System.Collections.Generic.List<bool> nulls = instance.InternalNull;
+      if (nulls == null)
         ;
       else
       {
-        foreach (bool value in i)
+        foreach (bool value in nulls)
         {
-          ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-          ProtoWriter.WriteBoolean(value, b);
+          ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+          ProtoWriter.WriteBoolean(value, writer);
         }
       }
     }
     /// <summary>
-    /// Reads into an existing instance when a is not null, otherwise creates one lazily on the
+    /// Reads into an existing instance when it is not null, otherwise creates one lazily on the
     /// first field. An empty message still yields a fresh, empty instance rather than null.
     /// </summary>
-    private static global::TriPeaks.ProtoData.Shared.ProtoStringList Read(global::TriPeaks.ProtoData.Shared.ProtoStringList a, global::ProtoBuf.ProtoReader b)
+    private static global::TriPeaks.ProtoData.Shared.ProtoStringList Read(global::TriPeaks.ProtoData.Shared.ProtoStringList instance, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
           if (num == 2)
           {
-            if (a == null)
+            if (instance == null)
             {
               var obj = new global::TriPeaks.ProtoData.Shared.ProtoStringList();
               // NoteObject registers the new instance with the reader before any fields are filled
               // in, so that reference tracking sees the object as soon as it exists.
-              global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-              a = obj;
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+              instance = obj;
             }
-            global::System.Collections.Generic.List<bool> n = a.InternalNull;
-            // o keeps the list instance that was on the object before reading, so after the loop
-            // it can be compared with n to see whether a new list was made.
-            global::System.Collections.Generic.List<bool> o = n;
-            if (n == null)
-              n = new global::System.Collections.Generic.List<bool>();
+            global::System.Collections.Generic.List<bool> nulls = instance.InternalNull;
+            // previousNulls keeps the list instance that was on the object before reading, so
+            // after the loop it can be compared with nulls to see whether a new list was made.
+            global::System.Collections.Generic.List<bool> previousNulls = nulls;
+            if (nulls == null)
+              nulls = new global::System.Collections.Generic.List<bool>();
             // Field 2 is accepted in both encodings: a run of separate varint entries with the
             // same field number, or one length-delimited packed block of varints. Both add to the
             // same list, so the reader does not depend on which form the sender chose.
-            if (b.WireType != global::ProtoBuf.WireType.String)
+            if (reader.WireType != global::ProtoBuf.WireType.String)
             {
-              int field = b.FieldNumber;
+              int field = reader.FieldNumber;
               // Consecutive entries with the same field number are consumed in one pass;
               // TryReadFieldHeader only advances when the next header is this field, so any other
               // field is left for the outer loop.
               do
               {
-                n.Add(b.ReadBoolean());
+                nulls.Add(reader.ReadBoolean());
               }
-              while (b.TryReadFieldHeader(field));
+              while (reader.TryReadFieldHeader(field));
             }
             else
             {
-              var token = ProtoReader.StartSubItem(b);
-              while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
-                n.Add(b.ReadBoolean());
-              ProtoReader.EndSubItem(token, b);
+              var token = ProtoReader.StartSubItem(reader);
+              while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
+                nulls.Add(reader.ReadBoolean());
+              ProtoReader.EndSubItem(token, reader);
             }
             // If the existing list was appended to in place there is nothing to assign; only a
             // newly created list is stored back into InternalNull.
-            o =  (((object) o) == ((object) n) ? null : n);
-            if (o != null)
-              a.InternalNull = o;
+            previousNulls =  (previousNulls == nulls ? null : nulls);
+            if (previousNulls != null)
+              instance.InternalNull = previousNulls;
           }
           else
           {
-            if (a == null)
+            if (instance == null)
             {
               var obj = new global::TriPeaks.ProtoData.Shared.ProtoStringList();
-              global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-              a = obj;
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+              instance = obj;
             }
             // Unknown field numbers are skipped rather than rejected, so messages from a newer
             // sender with extra fields still read.
-            b.SkipField();
+            reader.SkipField();
           }
         }
         else
         {
-          if (a == null)
+          if (instance == null)
           {
             var obj = new global::TriPeaks.ProtoData.Shared.ProtoStringList();
-            global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-            a = obj;
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            instance = obj;
           }
-          global::System.Collections.Generic.List<string> d = a.InternalData;
-          // Same pattern as InternalNull: e records the list that was already on the object, and
-          // only a list created here is assigned back.
-          global::System.Collections.Generic.List<string> e = d;
-          if (d == null)
-            d = new global::System.Collections.Generic.List<string>();
-          int field = b.FieldNumber;
+          global::System.Collections.Generic.List<string> data = instance.InternalData;
+          // Same pattern as InternalNull: previousData records the list that was already on the
+          // object, and only a list created here is assigned back.
+          global::System.Collections.Generic.List<string> previousData = data;
+          if (data == null)
+            data = new global::System.Collections.Generic.List<string>();
+          int field = reader.FieldNumber;
           // Strings are not packed, so each repeated field-1 entry carries its own header; this
           // loop drains a contiguous run of them.
           do
           {
-            d.Add((b.ReadString()));
+            data.Add((reader.ReadString()));
           }
-          while (b.TryReadFieldHeader(field));
-          e =  (((object) e) == ((object) d) ? null : d);
-          if (e != null)
-            a.InternalData = e;
+          while (reader.TryReadFieldHeader(field));
+          previousData =  (previousData == data ? null : data);
+          if (previousData != null)
+            instance.InternalData = previousData;
         }
       }
       // Reached when the input had no fields at all; the caller always gets a non-null object
       // back.
-      if (a == null)
+      if (instance == null)
       {
         global::TriPeaks.ProtoData.Shared.ProtoStringList obj = new global::TriPeaks.ProtoData.Shared.ProtoStringList();
-        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-        a = obj;
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        instance = obj;
       }
-      return a;
+      return instance;
     }
     /// <summary>
     /// Field 1 is RequestId and field 2 is Cmd. Both are always written, even when zero, because
     /// Int32 values have no null state here.
     /// </summary>
-    private static void  Write(global::TriPeaks.ProtoData.BaseRequest a, global::ProtoBuf.ProtoWriter b)
+    private static void  Write(global::TriPeaks.ProtoData.BaseRequest instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object) a.GetType() != (object) typeof (global::TriPeaks.ProtoData.BaseRequest)))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.BaseRequest), a.GetType());
-      int num =  a.RequestId;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(num, b);
-      int num2 =  a.Cmd;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(num2, b);
+      if (instance.GetType() != typeof (global::TriPeaks.ProtoData.BaseRequest))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.BaseRequest), instance.GetType());
+      int requestId =  instance.RequestId;
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(requestId, writer);
+      int cmd =  instance.Cmd;
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(cmd, writer);
     }
-    private static global::TriPeaks.ProtoData.BaseRequest Read(global::TriPeaks.ProtoData.BaseRequest a, global::ProtoBuf.ProtoReader b)
+    private static global::TriPeaks.ProtoData.BaseRequest Read(global::TriPeaks.ProtoData.BaseRequest instance, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
           if (num == 2)
           {
-            if (a == null)
+            if (instance == null)
             {
               var obj = new global::TriPeaks.ProtoData.BaseRequest();
-              global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-              a = obj;
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+              instance = obj;
             }
-            int num2 = b.ReadInt32();
-            a.Cmd = num2;
+            instance.Cmd = reader.ReadInt32();
           }
           else
           {
-            if (a == null)
+            if (instance == null)
             {
               var obj = new global::TriPeaks.ProtoData.BaseRequest();
-              global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-              a = obj;
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+              instance = obj;
             }
-            b.SkipField();
+            reader.SkipField();
           }
         }
         else
         {
-          if (a == null)
+          if (instance == null)
           {
             var obj = new global::TriPeaks.ProtoData.BaseRequest();
-            global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-            a = obj;
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            instance = obj;
           }
-          int num3 = b.ReadInt32();
-          a.RequestId = num3;
+          instance.RequestId = reader.ReadInt32();
         }
       }
-      if (a == null)
+      if (instance == null)
       {
         global::TriPeaks.ProtoData.BaseRequest obj = new global::TriPeaks.ProtoData.BaseRequest();
-        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-        a = obj;
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        instance = obj;
       }
-      return a;
+      return instance;
     }
     /// <summary>
     /// Fields 1 to 3 are the shared response header: ErrorCode, RequestId and ExtraState. The
     /// leaderboard responses reuse the same numbers, so a BaseResponse reader can parse their
     /// header and skip the rest.
     /// </summary>
-    private static void  Write(global::TriPeaks.ProtoData.BaseResponse a, global::ProtoBuf.ProtoWriter b)
+    private static void  Write(global::TriPeaks.ProtoData.BaseResponse instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object) a.GetType() != (object) typeof (global::TriPeaks.ProtoData.BaseResponse)))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.BaseResponse), a.GetType());
-      int i =  a.ErrorCode;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(i, b);
-      int j =  a.RequestId;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(j, b);
+      if (instance.GetType() != typeof (global::TriPeaks.ProtoData.BaseResponse))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.BaseResponse), instance.GetType());
+      int errorCode =  instance.ErrorCode;
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(errorCode, writer);
+      int requestId =  instance.RequestId;
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(requestId, writer);
       // A null ExtraState is simply omitted. A missing field 3 on read leaves the property
       // unchanged, so null survives a round trip, while an empty string is written and read back
       // as empty.
-      string s =  a.ExtraState;
-      if (s == null)
+      string extraState =  instance.ExtraState;
+      if (extraState == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-        ProtoWriter.WriteString(s, b);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        ProtoWriter.WriteString(extraState, writer);
       }
     }
-    private static global::TriPeaks.ProtoData.BaseResponse Read(global::TriPeaks.ProtoData.BaseResponse a, global::ProtoBuf.ProtoReader b)
+    private static global::TriPeaks.ProtoData.BaseResponse Read(global::TriPeaks.ProtoData.BaseResponse instance, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         if (num != 1)
         {
@@ -246,199 +244,190 @@ namespace TriPeaks.ProtoData
           {
             if (num == 3)
             {
-              if (a == null)
+              if (instance == null)
               {
                 var obj = new global::TriPeaks.ProtoData.BaseResponse();
-                global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-                a = obj;
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                instance = obj;
               }
-              string str = b.ReadString();
+              string str = reader.ReadString();
               // A null result is not assigned, so an existing value is kept.
               if (str != null)
-                a.ExtraState = str;
+                instance.ExtraState = str;
             }
             else
             {
-              if (a == null)
+              if (instance == null)
               {
                 var obj = new global::TriPeaks.ProtoData.BaseResponse();
-                global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-                a = obj;
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                instance = obj;
               }
-              b.SkipField();
+              reader.SkipField();
             }
           }
           else
           {
-            if (a == null)
+            if (instance == null)
             {
               var obj = new global::TriPeaks.ProtoData.BaseResponse();
-              global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-              a = obj;
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+              instance = obj;
             }
-            int n = b.ReadInt32();
-            a.RequestId = n;
+            instance.RequestId = reader.ReadInt32();
           }
         }
         else
         {
-          if (a == null)
+          if (instance == null)
           {
             var obj = new global::TriPeaks.ProtoData.BaseResponse();
-            global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-            a = obj;
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            instance = obj;
           }
-          int j = b.ReadInt32();
-          a.ErrorCode = j;
+          instance.ErrorCode = reader.ReadInt32();
         }
       }
-      if (a == null)
+      if (instance == null)
       {
         global::TriPeaks.ProtoData.BaseResponse obj = new global::TriPeaks.ProtoData.BaseResponse();
-        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-        a = obj;
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        instance = obj;
       }
-      return a;
+      return instance;
     }
     /// <summary>
     /// After the shared header fields 1 to 3, the leaderboard-specific data starts at field 100.
     /// This gap leaves room to add header fields without colliding with payload numbers.
     /// </summary>
-    private static void  Write(global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse a, global::ProtoBuf.ProtoWriter b)
+    private static void  Write(global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object) a.GetType() != (object) typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse)))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse), a.GetType());
-      int j =  a.ErrorCode;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(j, b);
-      int k =  a.RequestId;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(k, b);
-      string s =  a.ExtraState;
-      if (s == null)
+      if (instance.GetType() != typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse), instance.GetType());
+      int errorCode =  instance.ErrorCode;
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(errorCode, writer);
+      int requestId =  instance.RequestId;
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(requestId, writer);
+      string extraState =  instance.ExtraState;
+      if (extraState == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-        ProtoWriter.WriteString(s, b);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        ProtoWriter.WriteString(extraState, writer);
       }
-      int l =  a.State;
-      ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(l, b);
-      string ss =  a.RankId;
-      if (ss == null)
+      int state =  instance.State;
+      ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(state, writer);
+      string rankId =  instance.RankId;
+      if (rankId == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.String, b);
-        ProtoWriter.WriteString(ss, b);
+        ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.String, writer);
+        ProtoWriter.WriteString(rankId, writer);
       }
-      int m =  a.Stage;
-      ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(m, b);
+      int stage =  instance.Stage;
+      ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(stage, writer);
       // TopPlayers is written as a length-delimited sub-message. StartSubItem and EndSubItem must
       // stay paired around the nested Write so that the length prefix matches the bytes written.
-      global::TriPeaks.ProtoData.Shared.ProtoList<global::TriPeaks.ProtoData.Leaderboard.Rank> sss =  a.TopPlayers;
-      if (sss == null)
+      global::TriPeaks.ProtoData.Shared.ProtoList<global::TriPeaks.ProtoData.Leaderboard.Rank> topPlayers =  instance.TopPlayers;
+      if (topPlayers == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.String, b);
-        var token = ProtoWriter.StartSubItem(sss, b);
-        Write(sss, b);
-        ProtoWriter.EndSubItem(token, b);
+        ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.String, writer);
+        var token = ProtoWriter.StartSubItem(topPlayers, writer);
+        Write(topPlayers, writer);
+        ProtoWriter.EndSubItem(token, writer);
       }
-      int n =  a.UpgradePosition;
-      ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(n, b);
-      int o =  a.DowngradePosition;
-      ProtoWriter.WriteFieldHeader(105, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(o, b);
-      int p =  a.StateCountdown;
-      ProtoWriter.WriteFieldHeader(106, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(p, b);
+      int upgradePosition =  instance.UpgradePosition;
+      ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(upgradePosition, writer);
+      int downgradePosition =  instance.DowngradePosition;
+      ProtoWriter.WriteFieldHeader(105, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(downgradePosition, writer);
+      int stateCountdown =  instance.StateCountdown;
+      ProtoWriter.WriteFieldHeader(106, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(stateCountdown, writer);
     }
-    private static global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse Read(global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse a, global::ProtoBuf.ProtoReader b)
+    private static global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse Read(global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse instance, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         // Unlike the older branch-per-field readers above, the instance is created once, before
         // dispatching on the field number. This covers every branch, including skipped fields.
-        if (a == null)
+        if (instance == null)
         {
           var obj = new global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse();
-          global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-          a = obj;
+          global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+          instance = obj;
         }
         if (num == 1)
         {
-          int value = b.ReadInt32();
-          a.ErrorCode = value;
+          instance.ErrorCode = reader.ReadInt32();
         }
         else if (num == 2)
         {
-          int value = b.ReadInt32();
-          a.RequestId = value;
+          instance.RequestId = reader.ReadInt32();
         }
         else if (num == 3)
         {
-          string value = b.ReadString();
+          string value = reader.ReadString();
           if (value != null)
-            a.ExtraState = value;
+            instance.ExtraState = value;
         }
         else if (num == 100)
         {
-          int value = b.ReadInt32();
-          a.State = value;
+          instance.State = reader.ReadInt32();
         }
         else if (num == 101)
         {
-          string value = b.ReadString();
+          string value = reader.ReadString();
           if (value != null)
-            a.RankId = value;
+            instance.RankId = value;
         }
         else if (num == 102)
         {
-          int value = b.ReadInt32();
-          a.Stage = value;
+          instance.Stage = reader.ReadInt32();
         }
         else if (num == 103)
         {
           // The nested reader is handed the current list so incoming entries are merged into it.
           // Only a non-null result replaces the property.
-          var value = a.TopPlayers;
-          var token = ProtoReader.StartSubItem(b);
-          global::TriPeaks.ProtoData.Shared.ProtoList<global::TriPeaks.ProtoData.Leaderboard.Rank> temp = Read(value, b);
-          ProtoReader.EndSubItem(token, b);
-          if (temp != null)
-            a.TopPlayers = temp;
+          var value = instance.TopPlayers;
+          var token = ProtoReader.StartSubItem(reader);
+          global::TriPeaks.ProtoData.Shared.ProtoList<global::TriPeaks.ProtoData.Leaderboard.Rank> topPlayers = Read(value, reader);
+          ProtoReader.EndSubItem(token, reader);
+          if (topPlayers != null)
+            instance.TopPlayers = topPlayers;
         }
         else if (num == 104)
         {
-          int value = b.ReadInt32();
-          a.UpgradePosition = value;
+          instance.UpgradePosition = reader.ReadInt32();
         }
         else if (num == 105)
         {
-          int value = b.ReadInt32();
-          a.DowngradePosition = value;
+          instance.DowngradePosition = reader.ReadInt32();
         }
         else if (num == 106)
         {
-          int value = b.ReadInt32();
-          a.StateCountdown = value;
+          instance.StateCountdown = reader.ReadInt32();
         }
         else
-          b.SkipField();
+          reader.SkipField();
       }
-      if (a == null)
+      if (instance == null)
       {
         global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse obj = new global::TriPeaks.ProtoData.Leaderboard.LeaderboardListResponse();
-        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-        a = obj;
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        instance = obj;
       }
-      return a;
+      return instance;
     }
     /// <summary>
     /// The field layout matches LeaderboardListResponse up to 102. From there it diverges: 103 is
@@ -446,248 +435,240 @@ namespace TriPeaks.ProtoData
     /// there. Parsing one message with the other's reader would misread those fields.
     /// </summary>
     private static void  Write(
-      global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse a,
-      global::ProtoBuf.ProtoWriter b)
+      global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse instance,
+      global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object) a.GetType() != (object) typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse)))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse), a.GetType());
-      int i =  a.ErrorCode;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(i, b);
-      int j =  a.RequestId;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(j, b);
-      string s =  a.ExtraState;
-      if (s == null)
+      if (instance.GetType() != typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse), instance.GetType());
+      int errorCode =  instance.ErrorCode;
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(errorCode, writer);
+      int requestId =  instance.RequestId;
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(requestId, writer);
+      string extraState =  instance.ExtraState;
+      if (extraState == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-        ProtoWriter.WriteString(s, b);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        ProtoWriter.WriteString(extraState, writer);
       }
-      int k =  a.State;
-      ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(k, b);
-      string ss =  a.RankId;
-      if (ss == null)
+      int state =  instance.State;
+      ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(state, writer);
+      string rankId =  instance.RankId;
+      if (rankId == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.String, b);
-        ProtoWriter.WriteString(ss, b);
+        ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.String, writer);
+        ProtoWriter.WriteString(rankId, writer);
       }
-      int l =  a.Stage;
-      ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(l, b);
-      int m =  a.Position;
-      ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(m, b);
-      int n =  a.StateCountdown;
-      ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(n, b);
+      int stage =  instance.Stage;
+      ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(stage, writer);
+      int position =  instance.Position;
+      ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(position, writer);
+      int stateCountdown =  instance.StateCountdown;
+      ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(stateCountdown, writer);
     }
-    private static global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse Read(global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse a, global::ProtoBuf.ProtoReader b)
+    private static global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse Read(global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse instance, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
-        if (a == null)
+        if (instance == null)
         {
           var obj = new global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse();
-          global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-          a = obj;
+          global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+          instance = obj;
         }
         if (num == 1)
         {
-          int value = b.ReadInt32();
-          a.ErrorCode = value;
+          instance.ErrorCode = reader.ReadInt32();
         }
         else if (num == 2)
         {
-          int value = b.ReadInt32();
-          a.RequestId = value;
+          instance.RequestId = reader.ReadInt32();
         }
         else if (num == 3)
         {
-          string value = b.ReadString();
+          string value = reader.ReadString();
           if (value != null)
-            a.ExtraState = value;
+            instance.ExtraState = value;
         }
         else if (num == 100)
         {
-          int value = b.ReadInt32();
-          a.State = value;
+          instance.State = reader.ReadInt32();
         }
         else if (num == 101)
         {
-          string value = b.ReadString();
+          string value = reader.ReadString();
           if (value != null)
-            a.RankId = value;
+            instance.RankId = value;
         }
         else if (num == 102)
         {
-          int value = b.ReadInt32();
-          a.Stage = value;
+          instance.Stage = reader.ReadInt32();
         }
         else if (num == 103)
         {
-          int value = b.ReadInt32();
-          a.Position = value;
+          instance.Position = reader.ReadInt32();
         }
         else if (num == 104)
         {
-          int value = b.ReadInt32();
-          a.StateCountdown = value;
+          instance.StateCountdown = reader.ReadInt32();
         }
         else
-          b.SkipField();
+          reader.SkipField();
       }
-      if (a == null)
+      if (instance == null)
       {
         global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse obj = new global::TriPeaks.ProtoData.Leaderboard.LeaderboardMeResponse();
-        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-        a = obj;
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        instance = obj;
       }
-      return a;
+      return instance;
     }
     /// <summary>
     /// Fields 1 and 2 match BaseRequest. The leaderboard-specific strings and Rank start at 101,
     /// and each is omitted when null.
     /// </summary>
-    private static void  Write(global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest a, global::ProtoBuf.ProtoWriter b)
+    private static void  Write(global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest instance, global::ProtoBuf.ProtoWriter writer)
     {
-      if (((object) a.GetType() != (object) typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest)))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest), a.GetType());
-      int i =  a.RequestId;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(i, b);
-      int j =  a.Cmd;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      ProtoWriter.WriteInt32(j, b);
-      string s =  a.Platform;
-      if (s == null)
+      if (instance.GetType() != typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest), instance.GetType());
+      int requestId =  instance.RequestId;
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(requestId, writer);
+      int cmd =  instance.Cmd;
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      ProtoWriter.WriteInt32(cmd, writer);
+      string platform =  instance.Platform;
+      if (platform == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.String, b);
-        ProtoWriter.WriteString(s, b);
+        ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.String, writer);
+        ProtoWriter.WriteString(platform, writer);
       }
-      string ss =  a.Channel;
-      if (ss == null)
+      string channel =  instance.Channel;
+      if (channel == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.String, b);
-        ProtoWriter.WriteString(ss, b);
+        ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.String, writer);
+        ProtoWriter.WriteString(channel, writer);
       }
-      string sss =  a.AppVersion;
-      if (sss == null)
+      string appVersion =  instance.AppVersion;
+      if (appVersion == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.String, b);
-        ProtoWriter.WriteString(sss, b);
+        ProtoWriter.WriteFieldHeader(103, global::ProtoBuf.WireType.String, writer);
+        ProtoWriter.WriteString(appVersion, writer);
       }
-      string ssss =  a.Group;
-      if (ssss == null)
+      string group =  instance.Group;
+      if (group == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.String, b);
-        ProtoWriter.WriteString(ssss, b);
+        ProtoWriter.WriteFieldHeader(104, global::ProtoBuf.WireType.String, writer);
+        ProtoWriter.WriteString(group, writer);
       }
-      string sssss =  a.PlayerId;
-      if (sssss == null)
+      string playerId =  instance.PlayerId;
+      if (playerId == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(105, global::ProtoBuf.WireType.String, b);
-        ProtoWriter.WriteString(sssss, b);
+        ProtoWriter.WriteFieldHeader(105, global::ProtoBuf.WireType.String, writer);
+        ProtoWriter.WriteString(playerId, writer);
       }
       // Rank is nested as a length-delimited sub-message, and it is left out entirely when null.
-      global::TriPeaks.ProtoData.Leaderboard.Rank ssssss =  a.Rank;
-      if (ssssss == null)
+      global::TriPeaks.ProtoData.Leaderboard.Rank rank =  instance.Rank;
+      if (rank == null)
         ;
       else
       {
-        ProtoWriter.WriteFieldHeader(106, global::ProtoBuf.WireType.String, b);
-        var token = ProtoWriter.StartSubItem(ssssss, b);
-        Write(ssssss, b);
-        ProtoWriter.EndSubItem(token, b);
+        ProtoWriter.WriteFieldHeader(106, global::ProtoBuf.WireType.String, writer);
+        var token = ProtoWriter.StartSubItem(rank, writer);
+        Write(rank, writer);
+        ProtoWriter.EndSubItem(token, writer);
       }
     }
-    private static global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest Read(global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest a, global::ProtoBuf.ProtoReader b)
+    private static global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest Read(global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest instance, global::ProtoBuf.ProtoReader reader)
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
-        if (a == null)
+        if (instance == null)
         {
           var obj = new global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest();
-          global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-          a = obj;
+          global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+          instance = obj;
         }
         if (num == 1)
         {
-          int value = b.ReadInt32();
-          a.RequestId = value;
+          instance.RequestId = reader.ReadInt32();
         }
         else if (num == 2)
         {
-          int value = b.ReadInt32();
-          a.Cmd = value;
+          instance.Cmd = reader.ReadInt32();
         }
         else if (num == 101)
         {
-          string value = b.ReadString();
+          string value = reader.ReadString();
           if (value != null)
-            a.Platform = value;
+            instance.Platform = value;
         }
         else if (num == 102)
         {
-          string value = b.ReadString();
+          string value = reader.ReadString();
           if (value != null)
-            a.Channel = value;
+            instance.Channel = value;
         }
         else if (num == 103)
         {
-          string value = b.ReadString();
+          string value = reader.ReadString();
           if (value != null)
-            a.AppVersion = value;
+            instance.AppVersion = value;
         }
         else if (num == 104)
         {
-          string value = b.ReadString();
+          string value = reader.ReadString();
           if (value != null)
-            a.Group = value;
+            instance.Group = value;
         }
         else if (num == 105)
         {
-          string value = b.ReadString();
+          string value = reader.ReadString();
           if (value != null)
-            a.PlayerId = value;
+            instance.PlayerId = value;
         }
         else if (num == 106)
         {
           // Reading field 106 merges into any Rank already on the request rather than always
           // allocating a new one.
-          var value = a.Rank;
-          var token = ProtoReader.StartSubItem(b);
-          global::TriPeaks.ProtoData.Leaderboard.Rank temp = Read(value, b);
-          ProtoReader.EndSubItem(token, b);
-          if (temp != null)
-            a.Rank = temp;
+          var value = instance.Rank;
+          var token = ProtoReader.StartSubItem(reader);
+          global::TriPeaks.ProtoData.Leaderboard.Rank rank = Read(value, reader);
+          ProtoReader.EndSubItem(token, reader);
+          if (rank != null)
+            instance.Rank = rank;
         }
         else
-          b.SkipField();
+          reader.SkipField();
       }
-      if (a == null)
+      if (instance == null)
       {
         global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest obj = new global::TriPeaks.ProtoData.Leaderboard.LeaderboardRequest();
-        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-        a = obj;
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        instance = obj;
       }
-      return a;
+      return instance;
     }
   }
 }
