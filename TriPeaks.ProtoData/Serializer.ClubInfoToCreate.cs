@@ -154,26 +154,26 @@ namespace TriPeaks.ProtoData
         }
 
         /// <summary>
-        /// Writes a ClubInfoResponse. tree must not be null, because GetType is called on it first.
+        /// Writes a ClubInfoResponse. instance must not be null, because GetType is called on it first.
         /// Fields are written in ascending field-number order.
         /// </summary>
-        private static void Write(TriPeaks.ProtoData.Club.ClubInfoResponse tree, ProtoBuf.ProtoWriter dest)
+        private static void Write(TriPeaks.ProtoData.Club.ClubInfoResponse instance, ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type is accepted. A derived type would have members this writer does
             // not know about, so it throws instead of silently dropping them.
-            if (tree.GetType() != typeof(TriPeaks.ProtoData.Club.ClubInfoResponse))
+            if (instance.GetType() != typeof(TriPeaks.ProtoData.Club.ClubInfoResponse))
             {
-                TriPeaks.ProtoData.Serializer.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ClubInfoResponse), tree.GetType());
+                TriPeaks.ProtoData.Serializer.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ClubInfoResponse), instance.GetType());
             }
-            int errorCode = tree.ErrorCode;
+            int errorCode = instance.ErrorCode;
             // Integer fields are always written, even when zero. A header byte is (field << 3) |
             // wire type, so field 1 as a varint is the single byte 0x08.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
-            int requestId = tree.RequestId;
+            int requestId = instance.RequestId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(requestId, dest);
-            string extraState = tree.ExtraState;
+            string extraState = instance.ExtraState;
             // Null strings are omitted entirely. The reader then keeps its default, so null and
             // "absent" are the same on the wire. An empty string is still written.
             if (extraState != null)
@@ -181,7 +181,7 @@ namespace TriPeaks.ProtoData
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(extraState, dest);
             }
-            TriPeaks.ProtoData.Club.Club club = tree.Club;
+            TriPeaks.ProtoData.Club.Club club = instance.Club;
             if (club != null)
             {
                 // 0x65 is field 101. Its header (101 << 3) | 2 = 810 encodes as the two varint
@@ -287,34 +287,34 @@ namespace TriPeaks.ProtoData
         }
 
         /// <summary>
-        /// Writes a ClubOperation. tree must be non-null, and its type must be exactly
+        /// Writes a ClubOperation. instance must be non-null, and its type must be exactly
         /// ClubOperation.
         /// </summary>
-        private static void Write(TriPeaks.ProtoData.Club.ClubOperation tree, ProtoBuf.ProtoWriter dest)
+        private static void Write(TriPeaks.ProtoData.Club.ClubOperation instance, ProtoBuf.ProtoWriter dest)
         {
-            if (tree.GetType() != typeof(TriPeaks.ProtoData.Club.ClubOperation))
+            if (instance.GetType() != typeof(TriPeaks.ProtoData.Club.ClubOperation))
             {
-                TriPeaks.ProtoData.Serializer.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ClubOperation), tree.GetType());
+                TriPeaks.ProtoData.Serializer.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.ClubOperation), instance.GetType());
             }
-            string clubId = tree.ClubId;
+            string clubId = instance.ClubId;
             if (clubId != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(clubId, dest);
             }
-            string clubIcon = tree.ClubIcon;
+            string clubIcon = instance.ClubIcon;
             if (clubIcon != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(clubIcon, dest);
             }
-            string clubName = tree.ClubName;
+            string clubName = instance.ClubName;
             if (clubName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(clubName, dest);
             }
-            string operationId = tree.OperationId;
+            string operationId = instance.OperationId;
             if (operationId != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
@@ -322,17 +322,17 @@ namespace TriPeaks.ProtoData
             }
             // Operation is always sent. A negative int32 is sign-extended and takes 10 bytes as a
             // varint.
-            int operation = tree.Operation;
+            int operation = instance.Operation;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(operation, dest);
             // OperateTime is written as a plain int64 varint, not zigzag, so negative values cost
             // 10 bytes here too.
-            long operateTime = tree.OperateTime;
+            long operateTime = instance.OperateTime;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(operateTime, dest);
             // Operator and Target are both Member messages under different field numbers (7 and
             // 8). Each is written only when set, and each has its own length-prefixed sub-item.
-            TriPeaks.ProtoData.Club.Member member = tree.Operator;
+            TriPeaks.ProtoData.Club.Member member = instance.Operator;
             if (member != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
@@ -340,12 +340,12 @@ namespace TriPeaks.ProtoData
                 Write(member, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            TriPeaks.ProtoData.Club.Member member2 = tree.Target;
-            if (member2 != null)
+            TriPeaks.ProtoData.Club.Member target = instance.Target;
+            if (target != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(member2, dest);
-                Write(member2, dest);
+                ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(target, dest);
+                Write(target, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
             }
         }
@@ -500,59 +500,59 @@ namespace TriPeaks.ProtoData
 
         /// <summary>
         /// Writes a CreateRequest: the request id and command, the common fields from 101 to 104,
-        /// then the club settings and the founder's profile and progress. tree must be non-null and
+        /// then the club settings and the founder's profile and progress. instance must be non-null and
         /// exactly this type.
         /// </summary>
-        private static void Write(TriPeaks.ProtoData.Club.CreateRequest tree, ProtoBuf.ProtoWriter dest)
+        private static void Write(TriPeaks.ProtoData.Club.CreateRequest instance, ProtoBuf.ProtoWriter dest)
         {
-            if (tree.GetType() != typeof(TriPeaks.ProtoData.Club.CreateRequest))
+            if (instance.GetType() != typeof(TriPeaks.ProtoData.Club.CreateRequest))
             {
-                TriPeaks.ProtoData.Serializer.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.CreateRequest), tree.GetType());
+                TriPeaks.ProtoData.Serializer.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.CreateRequest), instance.GetType());
             }
-            int requestId = tree.RequestId;
+            int requestId = instance.RequestId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(requestId, dest);
-            int cmd = tree.Cmd;
+            int cmd = instance.Cmd;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(cmd, dest);
-            string platform = tree.Platform;
+            string platform = instance.Platform;
             if (platform != null)
             {
                 // Fields from 0x65 (101) upward use two-byte headers. 1 and 2 fit in one byte.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(0x65, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(platform, dest);
             }
-            string channel = tree.Channel;
+            string channel = instance.Channel;
             if (channel != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(0x66, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(channel, dest);
             }
-            string appVersion = tree.AppVersion;
+            string appVersion = instance.AppVersion;
             if (appVersion != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(0x67, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(appVersion, dest);
             }
-            string group = tree.Group;
+            string group = instance.Group;
             if (group != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(0x68, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(group, dest);
             }
-            string clubName = tree.ClubName;
+            string clubName = instance.ClubName;
             if (clubName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(0x69, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(clubName, dest);
             }
-            string clubIcon = tree.ClubIcon;
+            string clubIcon = instance.ClubIcon;
             if (clubIcon != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(0x6a, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(clubIcon, dest);
             }
-            string clubDescription = tree.ClubDescription;
+            string clubDescription = instance.ClubDescription;
             if (clubDescription != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(0x6b, ProtoBuf.WireType.String, dest);
@@ -560,29 +560,29 @@ namespace TriPeaks.ProtoData
             }
             // Private is always written as a varint, 0 or 1, so false is sent explicitly rather
             // than omitted.
-            bool isPrivate = tree.Private;
+            bool isPrivate = instance.Private;
             ProtoBuf.ProtoWriter.WriteFieldHeader(0x6c, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(isPrivate, dest);
-            string playerId = tree.PlayerId;
+            string playerId = instance.PlayerId;
             if (playerId != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(0x6d, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(playerId, dest);
             }
-            string playerName = tree.PlayerName;
+            string playerName = instance.PlayerName;
             if (playerName != null)
             {
                 // 110 is 0x6e, which continues the run between 0x6d and 0x6f.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(110, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(playerName, dest);
             }
-            string avatar = tree.Avatar;
+            string avatar = instance.Avatar;
             if (avatar != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(0x6f, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(avatar, dest);
             }
-            string socialId = tree.SocialId;
+            string socialId = instance.SocialId;
             if (socialId != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(0x70, ProtoBuf.WireType.String, dest);
@@ -590,16 +590,16 @@ namespace TriPeaks.ProtoData
             }
             // SocialPlatform and the three progress counters are always written, so zero is
             // indistinguishable from "not set" only by its value, not by its absence.
-            int socialPlatform = tree.SocialPlatform;
+            int socialPlatform = instance.SocialPlatform;
             ProtoBuf.ProtoWriter.WriteFieldHeader(0x71, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(socialPlatform, dest);
-            int maxLevel = tree.MaxLevel;
+            int maxLevel = instance.MaxLevel;
             ProtoBuf.ProtoWriter.WriteFieldHeader(0x72, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(maxLevel, dest);
-            int starCount = tree.StarCount;
+            int starCount = instance.StarCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(0x73, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(starCount, dest);
-            int maxMasterLevel = tree.MaxMasterLevel;
+            int maxMasterLevel = instance.MaxMasterLevel;
             ProtoBuf.ProtoWriter.WriteFieldHeader(0x74, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(maxMasterLevel, dest);
         }
@@ -863,28 +863,28 @@ namespace TriPeaks.ProtoData
         }
 
         /// <summary>
-        /// Writes a CreateResponse. tree must be non-null and exactly this type. ErrorCode and
+        /// Writes a CreateResponse. instance must be non-null and exactly this type. ErrorCode and
         /// RequestId are always sent, while ExtraState and ClubId are sent only when non-null.
         /// </summary>
-        private static void Write(TriPeaks.ProtoData.Club.CreateResponse tree, ProtoBuf.ProtoWriter dest)
+        private static void Write(TriPeaks.ProtoData.Club.CreateResponse instance, ProtoBuf.ProtoWriter dest)
         {
-            if (tree.GetType() != typeof(TriPeaks.ProtoData.Club.CreateResponse))
+            if (instance.GetType() != typeof(TriPeaks.ProtoData.Club.CreateResponse))
             {
-                TriPeaks.ProtoData.Serializer.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.CreateResponse), tree.GetType());
+                TriPeaks.ProtoData.Serializer.ThrowUnexpectedSubtype(typeof(TriPeaks.ProtoData.Club.CreateResponse), instance.GetType());
             }
-            int errorCode = tree.ErrorCode;
+            int errorCode = instance.ErrorCode;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(errorCode, dest);
-            int requestId = tree.RequestId;
+            int requestId = instance.RequestId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(requestId, dest);
-            string extraState = tree.ExtraState;
+            string extraState = instance.ExtraState;
             if (extraState != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(extraState, dest);
             }
-            string clubId = tree.ClubId;
+            string clubId = instance.ClubId;
             if (clubId != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(0x65, ProtoBuf.WireType.String, dest);
