@@ -368,11 +368,9 @@ namespace TriPeaks.ProtoData
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::TriPeaks.ProtoData.Shared.ProtoList<global::TriPeaks.ProtoData.Club.Message> list = global::TriPeaks.ProtoData.Serializer.Read(messages, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        global::TriPeaks.ProtoData.Shared.ProtoList<global::TriPeaks.ProtoData.Club.Message> messages2;
-                        messages2 = list;
                         // The list is only assigned when the nested Read returned one, so an
                         // existing list is never replaced with null.
-                        if((object)messages2 != null)  obj.Messages = messages2;
+                        if(list != null)  obj.Messages = list;
                         break;
                     default:
                         if((object)obj == null) { obj = new global::TriPeaks.ProtoData.Club.GetMessageResponse(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -434,9 +432,7 @@ namespace TriPeaks.ProtoData
                         global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::TriPeaks.ProtoData.Club.Member member = global::TriPeaks.ProtoData.Serializer.Read(giver, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        global::TriPeaks.ProtoData.Club.Member giver2;
-                        giver2 = member;
-                        if((object)giver2 != null)  obj.Giver = giver2;
+                        if(member != null)  obj.Giver = member;
                         break;
                     default:
                         if((object)obj == null) { obj = new global::TriPeaks.ProtoData.Club.Gift(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -480,9 +476,7 @@ namespace TriPeaks.ProtoData
                         // The sub-item must be ended before the next field header is read.
                         // Otherwise the outer loop would resume inside the nested Member's bytes.
                         global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        global::TriPeaks.ProtoData.Club.Member inviter2;
-                        inviter2 = member;
-                        if((object)inviter2 != null)  obj.Inviter = inviter2;
+                        if(member != null)  obj.Inviter = member;
                         break;
                     case 2:
                         if((object)obj == null) { obj = new global::TriPeaks.ProtoData.Club.Invitation(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
